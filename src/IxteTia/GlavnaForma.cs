@@ -1,11 +1,11 @@
 using System;
 using System.Windows.Forms;
 using SuperCashTools2._0;
-using SuperCashTools2.@_.Komunikacija;
-using SuperCashTools2.@_.Konfiguracija;
+using SuperCashTools2._0.Komunikacija;
+using SuperCashTools2._0.Konfiguracija;
 using System.Collections;
 
-namespace SuperCashTools2._
+namespace SuperCashTools2._0
 {
     public partial class GlavnaForma : Form
     {

@@ -13,9 +13,9 @@ namespace SuperCashTools2._0 {
             protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e)
             {
                 base.OnRowChanging(e);
-                if ((this.au != null))
+                if ((this.KlijentRowChanging != null))
                 {
-                    this.au(this, new KlijentRowChangeEvent(((KlijentRow)(e.Row)), e.Action));
+                    this.KlijentRowChanging(this, new KlijentRowChangeEvent(((KlijentRow)(e.Row)), e.Action));
                 }
             }
 
@@ -23,9 +23,9 @@ namespace SuperCashTools2._0 {
             protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e)
             {
                 base.OnRowDeleted(e);
-                if ((this.ax != null))
+                if ((this.KlijentRowDeleted != null))
                 {
-                    this.ax(this, new KlijentRowChangeEvent(((KlijentRow)(e.Row)), e.Action));
+                    this.KlijentRowDeleted(this, new KlijentRowChangeEvent(((KlijentRow)(e.Row)), e.Action));
                 }
             }
 
@@ -33,9 +33,9 @@ namespace SuperCashTools2._0 {
             protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e)
             {
                 base.OnRowDeleting(e);
-                if ((this.aw != null))
+                if ((this.KlijentRowDeleting != null))
                 {
-                    this.aw(this, new KlijentRowChangeEvent(((KlijentRow)(e.Row)), e.Action));
+                    this.KlijentRowDeleting(this, new KlijentRowChangeEvent(((KlijentRow)(e.Row)), e.Action));
                 }
             }
 

@@ -10,22 +10,16 @@ using System.Windows.Forms;
 using System.IO;
 using System.Drawing.Printing;
 
-using SuperCashTools2.@_.Komunikacija;
-using SuperCashTools2.@_.XML;
-using SuperCashTools2.@_.Izvestaji;
-using SuperCashTools2.@_.Objekti;
-using SuperCashTools2.@_.CSV;
-using SuperCashTools2._0;
 using SuperCashTools2._0.Komunikacija;
-using SuperCashTools2._0.XML;
+using SuperCashTools2._0.Objekti;
+using SuperCashTools2._0.CSV;
+using SuperCashTools2._0;
 
 
-namespace SuperCashTools2._
+namespace SuperCashTools2._0
 {
     public partial class GlavnaForma : Form
     {
-        private ArrayList artikliSaLosomPoreskomStopom = null;
-
         private void učitavanjePodatakaToolStripMenuItem_Click(object sender, EventArgs e)
         {
             openXMLFileDialog.InitialDirectory = Environment.GetFolderPath(Environment.SpecialFolder.Desktop);

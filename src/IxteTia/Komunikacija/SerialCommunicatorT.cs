@@ -1,17 +1,16 @@
 using System;
 using System.Data;
 using System.Collections;
-using SuperCashTools2.@_.Konfiguracija;
-using SuperCashTools2.@_.Objekti;
-using SuperCashTools2._0;
+using SuperCashTools2._0.Konfiguracija;
 using SuperCashTools2._0.Objekti;
+using SuperCashTools2._0;
 using SuperCashTools2._0.podaciDataSetTableAdapters;
 using System.Threading;
 using System.Windows.Forms;
 using JonSkeet.Ebcdic;
 using System.Text;
 
-namespace SuperCashTools2.@_.Komunikacija
+namespace SuperCashTools2._0.Komunikacija
 {
     class SerialCommunicatorT
     {
@@ -1002,7 +1001,7 @@ namespace SuperCashTools2.@_.Komunikacija
                 {
                     forma.setStatusLabelText("Čitanje u toku...");
                     forma.setPrgBarValue((int)((((double)i) / ((double)POSLEDNJI_BROJ_ODELJENJA)) * 100));
-                    SuperCashTools2.@_.Objekti.Odeljenje next = serijskaKomunikacija.getOdeljenje(i);
+                    SuperCashTools2._0.Objekti.Odeljenje next = serijskaKomunikacija.getOdeljenje(i);
                     odeljenjaTabela.AddOdeljenjaRow((short)next.redniBroj, next.text, 1,0.00,0.00,"");
                 }
                 forma.odeljenjaTableAdapter.DeleteAll();
@@ -1042,7 +1041,7 @@ namespace SuperCashTools2.@_.Komunikacija
                 {
                     forma.setStatusLabelText("Čitanje u toku...");
                     forma.setPrgBarValue((int)(((double)i / ((double)POSLEDNJI_BROJ_KASIRA)) * 100));
-                    SuperCashTools2.@_.Objekti.Kasir next = serijskaKomunikacija.getKasir(i);
+                    SuperCashTools2._0.Objekti.Kasir next = serijskaKomunikacija.getKasir(i);
                     kasiriTabela.AddKasiriRow((byte)i, next.naziv,0,0,0,0,0);
                 }
                 forma.kasiriTableAdapter.DeleteAll();

@@ -6,14 +6,9 @@ using System.Drawing.Imaging;
 
 using System.Runtime.InteropServices;
 
-using SuperCashTools2._.Serializacija;
-using SuperCashTools2._.Komunikacija;
-using SuperCashTools2._.TalraviaConnector;
-using CrystalDecisions.CrystalReports.Engine;
-using CrystalDecisions.Shared;
-using CrystalDecisions.Windows.Forms;
+using SuperCashTools2._0.Komunikacija;
 
-namespace SuperCashTools2._
+namespace SuperCashTools2._0
 {
 	public class ReadCashRegisterForm : System.Windows.Forms.Form
 	{

@@ -4,11 +4,11 @@ using System.ComponentModel;
 using System.Data;
 using System.Windows.Forms;
 using System.IO.Ports;
-using SuperCashTools2._.Komunikacija;
-using SuperCashTools2._.Konfiguracija;
+using SuperCashTools2._0.Komunikacija;
+using SuperCashTools2._0.Konfiguracija;
 using SuperCashTools2._0;
 
-namespace SuperCashTools2._
+namespace SuperCashTools2._0
 {
     public class WriteCashRegisterForm : System.Windows.Forms.Form
     {

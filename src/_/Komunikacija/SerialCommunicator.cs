@@ -5,10 +5,10 @@ using System.IO.Ports;
 using System.Collections;
 using System.Windows.Forms;
 using JonSkeet.Ebcdic;
-using SuperCashTools2._.Konfiguracija;
-using SuperCashTools2._.Objekti;
+using SuperCashTools2._0.Konfiguracija;
+using SuperCashTools2._0.Objekti;
 
-namespace SuperCashTools2._.Komunikacija
+namespace SuperCashTools2._0.Komunikacija
 {
     public class SerialCommunicator
     {

@@ -163,19 +163,6 @@ namespace SuperCashTools2._0
 
         #region delgates
 
-        public delegate void SetStatusLabelText(String text);
-        public delegate void SetPrgBarValue(int value);
-        public delegate void SetPrgBarVisible(bool visible);
-        public delegate void EnableDisableGlavnaForma(bool value);
-        public delegate void OnArtikliRead(SerialCommunicator serijskaKomunikacija);
-        public delegate void OnCSVRead();
-        public delegate void OnException(String message, SerialCommunicator serijskaKomunikacija);
-        public delegate void OnHeaderRead(SerialCommunicator serijskaKomunikacija);
-        public delegate void OnReklamaRead(SerialCommunicator serijskaKomunikacija);
-        public delegate void OnOdeljenjeRead(SerialCommunicator serijskaKomunikacija);
-        public delegate void OnKasiriRead(SerialCommunicator serijskaKomunikacija);
-        public delegate void OnPoreskeStopeRead(SerialCommunicator serijskaKomunikacija);
-        public delegate void OnPrometiRead(SerialCommunicator serijskaKomunikacija);
 
         #endregion
 
