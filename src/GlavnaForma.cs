@@ -1886,12 +1886,27 @@ namespace SuperCashTools2._0
             ((System.ComponentModel.ISupportInitialize)(this.klijentBindingSource)).EndInit();
             this.statusStrip1.ResumeLayout(false);
             this.statusStrip1.PerformLayout();
+            this.podaciDataSet.Artikli.RowChanging += new System.Data.DataRowChangeEventHandler(this.Artikli_RowChanging);
+            ((System.ComponentModel.IBindingList)(this.artikliBindingSource.List)).ListChanged += new System.ComponentModel.ListChangedEventHandler(this.artikliLista_ListChanged);
             this.ResumeLayout(false);
             this.PerformLayout();
 
         }
 
         #endregion
+
+        // Mono: kad se prazna tabela artikala napuni, mreza red za unos uzme kao korisnikov novi red
+        // i ne prikaze ucitane redove; zato reda za unos nema dok prvi red ne stigne u listu.
+        private void Artikli_RowChanging(object sender, System.Data.DataRowChangeEventArgs e)
+        {
+            if (e.Action == System.Data.DataRowAction.Add && podaciDataSet.Artikli.Rows.Count == 0)
+                dgvArtikli.AllowUserToAddRows = false;
+        }
+
+        private void artikliLista_ListChanged(object sender, ListChangedEventArgs e)
+        {
+            dgvArtikli.AllowUserToAddRows = true;
+        }
 
     }
 }

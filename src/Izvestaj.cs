@@ -27,7 +27,7 @@ namespace SuperCashTools2._0
         private static readonly string[] naziviKolona = new string[] {
             "Redni broj", "Barkod", "Naziv", "Cena", "Poreska grupa", "Odeljenje", "Jed. mere", "Lager" };
         // relativne sirine kolona
-        private static readonly float[] sirineKolona = new float[] { 9, 17, 27, 11, 10, 10, 7, 9 };
+        private static readonly float[] sirineKolona = new float[] { 10, 15, 22, 10, 13, 11, 10, 9 };
 
         public Izvestaj(GlavnaForma forma)
         {
