@@ -466,6 +466,7 @@ namespace SuperCashTools2._0
             this.brisanjeSvihArtikalaToolStripMenuItem.Name = "brisanjeSvihArtikalaToolStripMenuItem";
             this.brisanjeSvihArtikalaToolStripMenuItem.Size = new System.Drawing.Size(234, 22);
             this.brisanjeSvihArtikalaToolStripMenuItem.Text = "Brisanje svih artikala";
+            this.brisanjeSvihArtikalaToolStripMenuItem.Click += new System.EventHandler(this.brisanjeSvihArtikalaToolStripMenuItem_Click);
             // 
             // brisanjeSelektovanihArtikalaToolStripMenuItem
             // 
@@ -511,6 +512,7 @@ namespace SuperCashTools2._0
             this.snimanjePodatakaToolStripMenuItem.Name = "snimanjePodatakaToolStripMenuItem";
             this.snimanjePodatakaToolStripMenuItem.Size = new System.Drawing.Size(208, 22);
             this.snimanjePodatakaToolStripMenuItem.Text = "Snimanje podataka";
+            this.snimanjePodatakaToolStripMenuItem.Click += new System.EventHandler(this.snimanjePodatakaToolStripMenuItem_Click);
             // 
             // toolStripSeparator2
             // 
@@ -522,6 +524,7 @@ namespace SuperCashTools2._0
             this.brisanjeToolStripMenuItem1.Name = "brisanjeToolStripMenuItem1";
             this.brisanjeToolStripMenuItem1.Size = new System.Drawing.Size(208, 22);
             this.brisanjeToolStripMenuItem1.Text = "Brisanje";
+            this.brisanjeToolStripMenuItem1.Click += new System.EventHandler(this.brisanjeToolStripMenuItem1_Click);
             // 
             // toolStripSeparator3
             // 
@@ -920,6 +923,7 @@ namespace SuperCashTools2._0
             this.dgvZaglavlje.Size = new System.Drawing.Size(852, 432);
             this.dgvZaglavlje.TabIndex = 0;
             this.dgvZaglavlje.UserAddedRow += new System.Windows.Forms.DataGridViewRowEventHandler(this.dgvZaglavlje_UserAddedRow);
+            this.dgvZaglavlje.CellEndEdit += new System.Windows.Forms.DataGridViewCellEventHandler(this.dgvZaglavlje_CellEndEdit);
             // 
             // redBrLinijeDataGridViewTextBoxColumn
             // 
@@ -1046,6 +1050,7 @@ namespace SuperCashTools2._0
             this.dgvReklame.Name = "dgvReklame";
             this.dgvReklame.Size = new System.Drawing.Size(852, 432);
             this.dgvReklame.TabIndex = 0;
+            this.dgvReklame.CellEndEdit += new System.Windows.Forms.DataGridViewCellEventHandler(this.dgvReklame_CellEndEdit);
             // 
             // RedBrReklame
             // 
@@ -1124,6 +1129,7 @@ namespace SuperCashTools2._0
             this.btnSaveReklame.TabIndex = 1;
             this.btnSaveReklame.Text = "Sačuvaj";
             this.btnSaveReklame.UseVisualStyleBackColor = true;
+            this.btnSaveReklame.Click += new System.EventHandler(this.btnSaveReklame_Click);
             // 
             // btnCancelReklame
             // 
@@ -1134,6 +1140,7 @@ namespace SuperCashTools2._0
             this.btnCancelReklame.TabIndex = 2;
             this.btnCancelReklame.Text = "Otkaži";
             this.btnCancelReklame.UseVisualStyleBackColor = true;
+            this.btnCancelReklame.Click += new System.EventHandler(this.btnCancelReklame_Click);
             // 
             // tabOdeljenja
             // 
@@ -1165,6 +1172,7 @@ namespace SuperCashTools2._0
             this.dgvOdeljenja.Name = "dgvOdeljenja";
             this.dgvOdeljenja.Size = new System.Drawing.Size(852, 432);
             this.dgvOdeljenja.TabIndex = 0;
+            this.dgvOdeljenja.CellEndEdit += new System.Windows.Forms.DataGridViewCellEventHandler(this.dgvOdeljenja_CellEndEdit);
             // 
             // RedBr
             // 
@@ -1195,6 +1203,7 @@ namespace SuperCashTools2._0
             this.btnSaveOdeljenja.TabIndex = 1;
             this.btnSaveOdeljenja.Text = "Sačuvaj";
             this.btnSaveOdeljenja.UseVisualStyleBackColor = true;
+            this.btnSaveOdeljenja.Click += new System.EventHandler(this.btnSaveOdeljenja_Click);
             // 
             // btnCancelOdeljenja
             // 
@@ -1205,6 +1214,7 @@ namespace SuperCashTools2._0
             this.btnCancelOdeljenja.TabIndex = 2;
             this.btnCancelOdeljenja.Text = "Otkaži";
             this.btnCancelOdeljenja.UseVisualStyleBackColor = true;
+            this.btnCancelOdeljenja.Click += new System.EventHandler(this.btnCancelOdeljenja_Click);
             // 
             // tabKasiri
             // 
@@ -1236,6 +1246,7 @@ namespace SuperCashTools2._0
             this.dgvKasiri.Name = "dgvKasiri";
             this.dgvKasiri.Size = new System.Drawing.Size(852, 432);
             this.dgvKasiri.TabIndex = 0;
+            this.dgvKasiri.CellEndEdit += new System.Windows.Forms.DataGridViewCellEventHandler(this.dgvKasiri_CellEndEdit);
             // 
             // RedBr2
             // 
@@ -1266,6 +1277,7 @@ namespace SuperCashTools2._0
             this.btnSaveKasiri.TabIndex = 1;
             this.btnSaveKasiri.Text = "Sačuvaj";
             this.btnSaveKasiri.UseVisualStyleBackColor = true;
+            this.btnSaveKasiri.Click += new System.EventHandler(this.btnSaveKasiri_Click);
             // 
             // btnCancelKasiri
             // 
@@ -1276,6 +1288,7 @@ namespace SuperCashTools2._0
             this.btnCancelKasiri.TabIndex = 2;
             this.btnCancelKasiri.Text = "Otkaži";
             this.btnCancelKasiri.UseVisualStyleBackColor = true;
+            this.btnCancelKasiri.Click += new System.EventHandler(this.btnCancelKasiri_Click);
             // 
             // tabPoreskeStope
             // 
@@ -1307,6 +1320,7 @@ namespace SuperCashTools2._0
             this.dgvPoreskeStope.Name = "dgvPoreskeStope";
             this.dgvPoreskeStope.Size = new System.Drawing.Size(852, 432);
             this.dgvPoreskeStope.TabIndex = 0;
+            this.dgvPoreskeStope.CellEndEdit += new System.Windows.Forms.DataGridViewCellEventHandler(this.dgvPoreskeStope_CellEndEdit);
             // 
             // oznakaDataGridViewTextBoxColumn
             // 
@@ -1332,6 +1346,7 @@ namespace SuperCashTools2._0
             this.btnSavePorezi.TabIndex = 1;
             this.btnSavePorezi.Text = "Sačuvaj";
             this.btnSavePorezi.UseVisualStyleBackColor = true;
+            this.btnSavePorezi.Click += new System.EventHandler(this.btnSavePorezi_Click);
             // 
             // btnCancelPorezi
             // 
@@ -1342,6 +1357,7 @@ namespace SuperCashTools2._0
             this.btnCancelPorezi.TabIndex = 2;
             this.btnCancelPorezi.Text = "Otkaži";
             this.btnCancelPorezi.UseVisualStyleBackColor = true;
+            this.btnCancelPorezi.Click += new System.EventHandler(this.btnCancelPorezi_Click);
             // 
             // tabPrometi
             // 
@@ -1819,6 +1835,7 @@ namespace SuperCashTools2._0
             // 
             this.saveXMLFileDialog.DefaultExt = "xml";
             this.saveXMLFileDialog.Filter = "XML fajl (*.xml)|*.xml|CSV fajl (*.csv)|*.csv";
+            this.saveXMLFileDialog.FileOk += new System.ComponentModel.CancelEventHandler(this.saveXMLFileDialog_FileOk);
             // 
             // openXMLFileDialog
             // 

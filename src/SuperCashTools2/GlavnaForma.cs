@@ -148,6 +148,7 @@ namespace SuperCashTools2._0
                     prometPoSatimaTableAdapter.DeleteAll();
                     prometPoOdeljenjimaTableAdapter.DeleteAll();
                     prometPoKaisrimaTableAdapter.DeleteAll();
+                    klijentTableAdapter.DeleteAll();
 
                     podaciDataSet.ReadXml(file);
                     artikliTableAdapter.Update(podaciDataSet.Artikli);
@@ -160,6 +161,7 @@ namespace SuperCashTools2._0
                     prometPoSatimaTableAdapter.Update(podaciDataSet.PrometPoSatima);
                     prometPoOdeljenjimaTableAdapter.Update(podaciDataSet.PrometPoOdeljenjima);
                     prometPoKaisrimaTableAdapter.Update(podaciDataSet.PrometPoKaisrima);
+                    klijentTableAdapter.Update(podaciDataSet.Klijent);
 
                     resetujIzgledDGVArtikli();
                     proveraPoreskihStopa();
@@ -195,7 +197,7 @@ namespace SuperCashTools2._0
             }
             else
             {
-                dgvArtikli["Barkod", rowIndex].Value = vrednost;
+                dgvArtikli["barkod", rowIndex].Value = vrednost;
                 artikliChanged = true;
             }
 

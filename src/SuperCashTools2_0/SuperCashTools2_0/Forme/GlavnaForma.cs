@@ -816,6 +816,128 @@ namespace SuperCashTools2._0
         {
             artikliChanged = true;
         }
+
+        private void dgvZaglavlje_CellEndEdit(object sender, DataGridViewCellEventArgs e)
+        {
+            zaglavljeChanged = true;
+        }
+
+        private void dgvReklame_CellEndEdit(object sender, DataGridViewCellEventArgs e)
+        {
+            reklameChanged = true;
+        }
+
+        private void dgvOdeljenja_CellEndEdit(object sender, DataGridViewCellEventArgs e)
+        {
+            odeljenjaChanged = true;
+        }
+
+        private void dgvKasiri_CellEndEdit(object sender, DataGridViewCellEventArgs e)
+        {
+            kasiriChanged = true;
+        }
+
+        private void dgvPoreskeStope_CellEndEdit(object sender, DataGridViewCellEventArgs e)
+        {
+            poreskeStopeChanged = true;
+        }
+
+        private void btnSaveReklame_Click(object sender, EventArgs e)
+        {
+            dgvReklame.EndEdit();
+            reklamaBindingSource.EndEdit();
+            reklamaTableAdapter.Update(podaciDataSet.Reklama);
+            reklamaTableAdapter.Fill(podaciDataSet.Reklama);
+            reklameChanged = false;
+
+            MessageBox.Show("Izmjene reklamnih poruka sačuvane.", "Reklamne poruke", MessageBoxButtons.OK, MessageBoxIcon.Information);
+        }
+
+        private void btnCancelReklame_Click(object sender, EventArgs e)
+        {
+            reklamaTableAdapter.Fill(podaciDataSet.Reklama);
+            reklameChanged = false;
+        }
+
+        private void btnSaveOdeljenja_Click(object sender, EventArgs e)
+        {
+            dgvOdeljenja.EndEdit();
+            odeljenjaBindingSource.EndEdit();
+            odeljenjaTableAdapter.Update(podaciDataSet.Odeljenja);
+            odeljenjaTableAdapter.Fill(podaciDataSet.Odeljenja);
+            odeljenjaChanged = false;
+
+            MessageBox.Show("Izmjene odeljenja sačuvane.", "Odeljenja", MessageBoxButtons.OK, MessageBoxIcon.Information);
+        }
+
+        private void btnCancelOdeljenja_Click(object sender, EventArgs e)
+        {
+            odeljenjaTableAdapter.Fill(podaciDataSet.Odeljenja);
+            odeljenjaChanged = false;
+        }
+
+        private void btnSaveKasiri_Click(object sender, EventArgs e)
+        {
+            dgvKasiri.EndEdit();
+            kasiriBindingSource.EndEdit();
+            kasiriTableAdapter.Update(podaciDataSet.Kasiri);
+            kasiriTableAdapter.Fill(podaciDataSet.Kasiri);
+            kasiriChanged = false;
+
+            MessageBox.Show("Izmjene kasira sačuvane.", "Kasiri", MessageBoxButtons.OK, MessageBoxIcon.Information);
+        }
+
+        private void btnCancelKasiri_Click(object sender, EventArgs e)
+        {
+            kasiriTableAdapter.Fill(podaciDataSet.Kasiri);
+            kasiriChanged = false;
+        }
+
+        private void btnSavePorezi_Click(object sender, EventArgs e)
+        {
+            dgvPoreskeStope.EndEdit();
+            poreskeGrupeBindingSource.EndEdit();
+            poreskeGrupeTableAdapter.Update(podaciDataSet.PoreskeGrupe);
+            poreskeGrupeTableAdapter.Fill(podaciDataSet.PoreskeGrupe);
+            poreskeStopeChanged = false;
+            resetujIzgledDGVArtikli();
+            proveraPoreskihStopa();
+
+            MessageBox.Show("Izmjene poreskih stopa sačuvane.", "Poreske stope", MessageBoxButtons.OK, MessageBoxIcon.Information);
+        }
+
+        private void btnCancelPorezi_Click(object sender, EventArgs e)
+        {
+            poreskeGrupeTableAdapter.Fill(podaciDataSet.PoreskeGrupe);
+            poreskeStopeChanged = false;
+        }
+
+        private void brisanjeSvihArtikalaToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            SerialCommunicatorT mt = new SerialCommunicatorT(this, SerialCommunicator.getInstance());
+            mt.startDeleteAllArticles();
+        }
+
+        private void snimanjePodatakaToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            saveXMLFileDialog.InitialDirectory = Environment.GetFolderPath(Environment.SpecialFolder.Desktop);
+            saveXMLFileDialog.ShowDialog();
+        }
+
+        private void saveXMLFileDialog_FileOk(object sender, System.ComponentModel.CancelEventArgs e)
+        {
+            if (saveXMLFileDialog.FilterIndex == 1)
+                podaciDataSet.WriteXml(saveXMLFileDialog.FileName);
+            else
+                writeDataSetToCSV(podaciDataSet, "Artikli", saveXMLFileDialog.FileName);
+        }
+
+        private void brisanjeToolStripMenuItem1_Click(object sender, EventArgs e)
+        {
+            artikliTableAdapter.DeleteAll();
+            artikliTableAdapter.Fill(podaciDataSet.Artikli);
+            artikliChanged = false;
+        }
         #endregion
     }
 }
