@@ -534,7 +534,7 @@ namespace SuperCashTools2._0
             {
                 int rbr = Convert.ToInt32(dgvArtikli.SelectedRows[i].Cells["RedniBroj"].Value.ToString());
                 string naziv = dgvArtikli.SelectedRows[i].Cells["naziv"].Value.ToString();
-                long cena = (long)(Convert.ToDouble(dgvArtikli.SelectedRows[i].Cells["cena"].Value.ToString())*100);
+                long cena = (long)Math.Round(Convert.ToDouble(dgvArtikli.SelectedRows[i].Cells["cena"].Value.ToString()) * 100);
                 int stanje = (int)(Convert.ToDouble(dgvArtikli.SelectedRows[i].Cells["lager"].Value.ToString()) * 1000);
                 string barkod = dgvArtikli.SelectedRows[i].Cells["barkod"].Value.ToString();
                 int pgr = Convert.ToInt32(dgvArtikli.SelectedRows[i].Cells["poreskaGrupa"].Value.ToString());
@@ -549,7 +549,7 @@ namespace SuperCashTools2._0
                         jm = dgvArtikli.SelectedRows[i].Cells["jedMere"].Value.ToString();
                     }
                 }
-                ct.artikliZaUpis[i] = new Artikal(rbr, naziv, cena, stanje, barkod, pgr, odel, 0d, 0, 0d, 0, postoji, jm);
+                ct.artikliZaUpis[i] = new Artikal(rbr, naziv, cena, stanje, barkod, pgr - 1, odel - 1, 0d, 0, 0d, 0, postoji, jm);
             }
             ct.startSendArtSelection();
         }
@@ -667,7 +667,7 @@ namespace SuperCashTools2._0
             {
                 int rbr = Convert.ToInt32(dgvArtikli.SelectedRows[i].Cells["RedniBroj"].Value.ToString());
                 string naziv = dgvArtikli.SelectedRows[i].Cells["naziv"].Value.ToString();
-                long cena = (long)(Convert.ToDouble(dgvArtikli.SelectedRows[i].Cells["cena"].Value.ToString()) * 100);
+                long cena = (long)Math.Round(Convert.ToDouble(dgvArtikli.SelectedRows[i].Cells["cena"].Value.ToString()) * 100);
                 int stanje = (int)(Convert.ToDouble(dgvArtikli.SelectedRows[i].Cells["lager"].Value.ToString()) * 1000);
                 string barkod = dgvArtikli.SelectedRows[i].Cells["barkod"].Value.ToString();
                 int pgr = Convert.ToInt32(dgvArtikli.SelectedRows[i].Cells["poreskaGrupa"].Value.ToString());
@@ -682,7 +682,7 @@ namespace SuperCashTools2._0
                         jm = dgvArtikli.SelectedRows[i].Cells["jedMere"].Value.ToString();
                     }
                 }
-                ct.artikliZaUpis[i] = new Artikal(rbr, naziv, cena, stanje, barkod, pgr, odel, 0d, 0, 0d, 0, postoji, jm);
+                ct.artikliZaUpis[i] = new Artikal(rbr, naziv, cena, stanje, barkod, pgr - 1, odel - 1, 0d, 0, 0d, 0, postoji, jm);
             }
             ct.startSendArtSelection();
         }

@@ -1153,7 +1153,7 @@ namespace SuperCashTools2._0.Komunikacija
                     {
                         next1 = Double.Parse(row["Vrednost"].ToString());
                     }
-                    int temp = (int)(next1 * 100);
+                    int temp = (int)Math.Round(next1 * 100);
                     command[next + 1] = (byte)(temp / 256);
                     command[next] = (byte)(temp % 256);
                     next = next + 2;

@@ -119,7 +119,6 @@ namespace SuperCashTools2._0
                                     }
                                     else
                                     {
-                                        form.radSaArtiklima = true;
                                         for (int i = pocSifra; i < krajnjaSifra + 1; i++)
                                         {
                                             if (form.artikliSaLosomPoreskomStopom.Contains(i.ToString()))
@@ -131,6 +130,7 @@ namespace SuperCashTools2._0
                                         }
                                         if (!proveriPoreskeStopeSaKasom())
                                             return;
+                                        form.radSaArtiklima = true;
                                         // setovanje parametara
                                         serialCommunicatorT.pocSifraArtikla = pocSifra;
                                         serialCommunicatorT.krajnjaSifraArtikla = krajnjaSifra;
