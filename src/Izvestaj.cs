@@ -88,7 +88,7 @@ namespace SuperCashTools2._0
             // 
             // printPreviewControl1
             // 
-            this.printPreviewControl1.AutoZoom = true;
+            this.printPreviewControl1.Zoom = 0.75D;
             this.printPreviewControl1.Dock = System.Windows.Forms.DockStyle.Fill;
             this.printPreviewControl1.Location = new System.Drawing.Point(0, 0);
             this.printPreviewControl1.Name = "printPreviewControl1";
@@ -180,6 +180,8 @@ namespace SuperCashTools2._0
             {
                 if (printDialog1.ShowDialog() == DialogResult.OK)
                 {
+                    // Mono: pregled ostavlja dokumentu svoj PrintController, pa bi Print() crtao opet u pregled
+                    printDocument1.PrintController = new StandardPrintController();
                     printDocument1.Print();
                 }
             }
@@ -201,7 +203,23 @@ namespace SuperCashTools2._0
 
         private void printDocument1_PrintPage(object sender, PrintPageEventArgs e)
         {
-            e.HasMorePages = crtajStranu(e.Graphics, e.MarginBounds);
+            if (printDocument1.PrintController.IsPreview)
+            {
+                e.HasMorePages = crtajStranu(e.Graphics, e.MarginBounds);
+                return;
+            }
+            // Mono na stampacu (PostScript) ne postavlja tekst u istim jedinicama kao linije i odsecanje, pa se
+            // strana crta kao u pregledu na slici (stotinka inca = 3 tacke slike) i stampa se slika
+            using (Bitmap slika = new Bitmap(e.PageBounds.Width * 3, e.PageBounds.Height * 3))
+            {
+                using (Graphics g = Graphics.FromImage(slika))
+                {
+                    g.Clear(Color.White);
+                    g.ScaleTransform(3, 3);
+                    e.HasMorePages = crtajStranu(g, e.MarginBounds);
+                }
+                e.Graphics.DrawImage(slika, e.PageBounds);
+            }
         }
 
         // Pocetak stampe: artikli po rednom broju, od prvog reda i prve strane
