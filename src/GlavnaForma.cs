@@ -706,6 +706,7 @@ namespace SuperCashTools2._0
             | System.Windows.Forms.AnchorStyles.Left) 
             | System.Windows.Forms.AnchorStyles.Right)));
             this.dgvArtikli.AutoGenerateColumns = false;
+            this.dgvArtikli.ClipboardCopyMode = System.Windows.Forms.DataGridViewClipboardCopyMode.EnableAlwaysIncludeHeaderText;
             this.dgvArtikli.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.dgvArtikli.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
             this.RedniBroj,
@@ -722,6 +723,7 @@ namespace SuperCashTools2._0
             this.dgvArtikli.Name = "dgvArtikli";
             this.dgvArtikli.Size = new System.Drawing.Size(852, 400);
             this.dgvArtikli.TabIndex = 5;
+            this.dgvArtikli.CellFormatting += new System.Windows.Forms.DataGridViewCellFormattingEventHandler(this.dgvArtikli_CellFormatting);
             this.dgvArtikli.CellEndEdit += new System.Windows.Forms.DataGridViewCellEventHandler(this.dgvArtikli_CellEndEdit);
             this.dgvArtikli.CellLeave += new System.Windows.Forms.DataGridViewCellEventHandler(this.dgvArtikli_CellLeave);
             this.dgvArtikli.DataError += new System.Windows.Forms.DataGridViewDataErrorEventHandler(this.dgvArtikli_DataError);
@@ -862,7 +864,6 @@ namespace SuperCashTools2._0
             this.button3.TabIndex = 8;
             this.button3.Text = "Ispravka";
             this.button3.UseVisualStyleBackColor = true;
-            this.button3.Visible = false;
             this.button3.Click += new System.EventHandler(this.button3_Click_1);
             // 
             // btnSaveArtikli
@@ -1904,6 +1905,7 @@ namespace SuperCashTools2._0
             this.statusStrip1.ResumeLayout(false);
             this.statusStrip1.PerformLayout();
             this.podaciDataSet.Artikli.RowChanging += new System.Data.DataRowChangeEventHandler(this.Artikli_RowChanging);
+            this.podaciDataSet.Artikli.TableClearing += new System.Data.DataTableClearEventHandler(this.Artikli_TableClearing);
             ((System.ComponentModel.IBindingList)(this.artikliBindingSource.List)).ListChanged += new System.ComponentModel.ListChangedEventHandler(this.artikliLista_ListChanged);
             this.ResumeLayout(false);
             this.PerformLayout();
@@ -1918,6 +1920,29 @@ namespace SuperCashTools2._0
         {
             if (e.Action == System.Data.DataRowAction.Add && podaciDataSet.Artikli.Rows.Count == 0)
                 dgvArtikli.AllowUserToAddRows = false;
+        }
+
+        // Mono: izmena koja nije mogla da se upise (kombo poreske grupe) ostavlja mrezu u izmeni, pa posle
+        // praznjenja tabele tekuca celija pokazuje na uklonjen red i gornje iskljucivanje reda za unos
+        // obara program; zato se takva izmena odbacuje pre nego sto se tabela isprazni
+        private void Artikli_TableClearing(object sender, System.Data.DataTableClearEventArgs e)
+        {
+            dgvArtikli.CancelEdit();
+        }
+
+        // Mono: kombo kolona poreske grupe prikazuje (i kopira) broj grupe umesto oznake (DisplayMember)
+        private void dgvArtikli_CellFormatting(object sender, DataGridViewCellFormattingEventArgs e)
+        {
+            if (e.ColumnIndex != poreskaGrupa.Index || e.Value == null)
+                return;
+            foreach (podaciDataSet.PoreskeGrupeRow pg in podaciDataSet.PoreskeGrupe)
+            {
+                if (pg.RowState != System.Data.DataRowState.Deleted && pg.RedBr.ToString() == e.Value.ToString())
+                {
+                    e.Value = pg.Oznaka;
+                    e.FormattingApplied = true;
+                }
+            }
         }
 
         private void artikliLista_ListChanged(object sender, ListChangedEventArgs e)

@@ -30,14 +30,14 @@ namespace SuperCashTools2._0.CSV
                 int brojac = 0;
                 foreach (Artikal a in artikli)
                 {
-                    // openCSVArtikliAdvanced2 puni cenu i količinu u celim jedinicama (kako stoje u fajlu)
+                    // cena je u stotinkama, količina u hiljaditim delovima (kao pri čitanju iz kase)
                     artikliTabela.AddArtikliRow(a.idArticle,//šifra
                         Convert.ToDouble(a.Barcod),//barkod
                         a.name,//naziv
-                        a.price,//cena
+                        a.price / 100.0,//cena
                         a.department,//odeljenje
                         false,//upisati artikal u srb sistem
-                        a.quantity,//količina na lageru
+                        a.quantity / 1000.0,//količina na lageru
                         1.00,//kritična količina (nije u fajlu)
                         a.trafic,//promet
                         a.numSaled,//prodata količina

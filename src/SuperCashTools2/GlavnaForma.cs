@@ -103,7 +103,7 @@ namespace SuperCashTools2._0
                             if (line[6] == "") line[6] = "0";
                             if (line[8] == "") line[8] = "0";
                             if (line[9] == "") line[9] = "0";
-                            temp = new Artikal(Convert.ToInt32(line[0]), line[2], (int)Double.Parse(line[3]), (int)Double.Parse(line[6]),
+                            temp = new Artikal(Convert.ToInt32(line[0]), line[2], (long)Math.Round(Double.Parse(line[3]) * 100), (int)Math.Round(Double.Parse(line[6]) * 1000),
                                 line[1], Convert.ToInt32(line[12]), Convert.ToInt32(line[4]), Convert.ToInt32(line[8]), Convert.ToInt32(line[9]), 0d, 1, 1, line[11]);
 
                             al.Add(temp);
@@ -360,6 +360,7 @@ namespace SuperCashTools2._0
                 this.Invoke(delegat, new object[] { cellValue });
                 return;
             }
+            dgvArtikli.ClearSelection();
             for (int i = 0; i < dgvArtikli.Rows.Count; i++)
             {
               if (Convert.ToInt32(dgvArtikli["RedniBroj", i].Value.ToString()) == cellValue)

@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using System.Linq;
 using System.Windows.Forms;
 using SuperCashTools2._0;
 using SuperCashTools2._0.CSV;
@@ -45,6 +46,24 @@ namespace SuperCashTools2.Tests
             Pomoc.Polje<Button>(forma, "btnCancelArtikli").PerformClick();
             Assert.Equal("Mleko", mreza["naziv", 1].Value);
             Assert.False(GlavnaForma.artikliChanged);
+            forma.Close();
+        }
+
+        // Mono ne upisuje slovo izabrano u kombo poreske grupe; Sacuvaj posle toga ne sme da obori program
+        [Fact]
+        public void SacuvajPosleNeupisaneIzmenePoreskeGrupe()
+        {
+            GlavnaForma forma = Pomoc.NovaForma();
+            Pomoc.DodajArtikle(forma, 2);
+            DataGridView mreza = Pomoc.Polje<DataGridView>(forma, "dgvArtikli");
+            mreza.CurrentCell = mreza["poreskaGrupa", 0];
+            mreza.BeginEdit(true);
+            ((ComboBox)mreza.EditingControl).SelectedIndex = 8;
+            mreza.EndEdit();
+
+            Assert.Contains("Izmjene artikala sačuvane.", Pomoc.Odgovori(Pomoc.Polje<Button>(forma, "btnSaveArtikli").PerformClick));
+            Assert.Equal(3, mreza.Rows.Count);
+            Assert.Equal("Artikal 2", mreza["naziv", 1].Value);
             forma.Close();
         }
 
@@ -118,6 +137,8 @@ namespace SuperCashTools2.Tests
             Pomoc.Odgovori(Pomoc.Polje<Button>(forma, "btnFind").PerformClick, DialogResult.Cancel, dijalog =>
             {
                 Pomoc.Polje<RadioButton>(dijalog, "rbtBarkod").Checked = true;
+                Pomoc.Polje<TextBox>(dijalog, "txtTrazi").Text = "8600001";
+                Pomoc.Polje<Button>(dijalog, "btnTrazi").PerformClick();
                 Pomoc.Polje<TextBox>(dijalog, "txtTrazi").Text = "8600002";
                 Pomoc.Polje<Button>(dijalog, "btnTrazi").PerformClick();
                 Pomoc.Polje<TextBox>(dijalog, "txtTrazi").Text = "1234";
@@ -125,7 +146,7 @@ namespace SuperCashTools2.Tests
                 nePostoji = Pomoc.Polje<Label>(dijalog, "lblPoruka").Text;
             });
 
-            Assert.Equal(2, Pomoc.Polje<DataGridView>(forma, "dgvArtikli").SelectedRows[0].Cells["RedniBroj"].Value);
+            Assert.Equal(2, ((DataGridViewRow)Assert.Single(Pomoc.Polje<DataGridView>(forma, "dgvArtikli").SelectedRows)).Cells["RedniBroj"].Value);
             Assert.Equal("Nije pronađen nijedan artikal.", nePostoji);
             forma.Close();
         }
@@ -136,6 +157,8 @@ namespace SuperCashTools2.Tests
             GlavnaForma forma = Pomoc.NovaForma();
             Pomoc.DodajArtikle(forma, 2);
             forma.podaciDataSet.Artikli[0].Naziv = "Sok \"Zlatni\", 1l";
+            forma.podaciDataSet.Artikli[1].Cena = 89.99;
+            forma.podaciDataSet.Artikli[1].KolNaLageru = 25.5;
             string fajl = Path.Combine(Pomoc.Folder, "artikli.csv");
 
             forma.writeDataSetToCSV(forma.podaciDataSet, "Artikli", fajl);
@@ -146,8 +169,32 @@ namespace SuperCashTools2.Tests
             Assert.Equal(2, uBazi.Count);
             Assert.Equal("Sok \"Zlatni\", 1l", uBazi[0].Naziv);
             Assert.Equal(8600002, uBazi[1].BarKod);
-            Assert.Equal(20, uBazi[1].Cena);
+            Assert.Equal(89.99, uBazi[1].Cena);
+            Assert.Equal(25.5, uBazi[1].KolNaLageru);
             Assert.Equal(5, uBazi[1].PoreskaGrupa);
+            forma.Close();
+        }
+
+        // Kopiraj / Nalepi u meniju desnog klika: obelezeni artikli se dodaju kao novi, sa sledecim rednim brojevima
+        [Fact]
+        public void KopiraniArtikliSeNalepljujuKaoNovi()
+        {
+            GlavnaForma forma = Pomoc.NovaForma();
+            Pomoc.DodajArtikle(forma, 2);
+            podaciDataSet.ArtikliRow drugi = forma.podaciDataSet.Artikli[1];
+            drugi.Cena = 89.99;
+            drugi.PoreskaGrupa = 9;
+            drugi.Odeljenje = 7;
+            DataGridView mreza = Pomoc.Polje<DataGridView>(forma, "dgvArtikli");
+            mreza.CurrentCell = mreza["naziv", 0];
+            mreza.Rows[0].Selected = mreza.Rows[1].Selected = true;
+
+            Pomoc.Pozovi(forma, "kopirajToolStripMenuItem_Click", forma, EventArgs.Empty);
+            Pomoc.Pozovi(forma, "nalepiToolStripMenuItem_Click", forma, EventArgs.Empty);
+
+            podaciDataSet.ArtikliDataTable uBazi = forma.artikliTableAdapter.GetData();
+            Assert.Equal(new[] { "3 Artikal 1 10 5 1", "4 Artikal 2 89.99 9 7" }, new[] { uBazi[2], uBazi[3] }.Select(r =>
+                r.RedBr + " " + r.Naziv + " " + r.Cena + " " + r.PoreskaGrupa + " " + r.Odeljenje));
             forma.Close();
         }
 

@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Windows.Forms;
 using SuperCashTools2._0;
 using SuperCashTools2._0.Komunikacija;
 using SuperCashTools2._0.Objekti;
@@ -111,6 +112,22 @@ namespace SuperCashTools2.Tests
             Kasa.Upisi(forma, izbor);
             Assert.Equal("Podaci uspješno upisani.", Kasa.Sacekaj(forma));
             Assert.Equal("HLEB", Serijska.getArtikal(1).name);
+        }
+
+        // Opseg bez krajnje sifre: poruka, nista se ne upisuje, glavni prozor ostaje omogucen
+        [Fact]
+        public void UpisOpsegaBezKrajnjeSifreSeOdbija()
+        {
+            Kasa.DodajArtikal(forma, 1, "HLEB", 55.5, 5, 1);
+            List<string> poruke = Kasa.Upisi(forma, w =>
+            {
+                Kasa.Cekiraj(w, "chkArtikli");
+                Kasa.Cekiraj(w, "rbtOpseg");
+                Kasa.Upisi(w, "txtPocSifra", "1");
+            });
+            Assert.Contains("Upisite pocetnu i krajnju sifru.", poruke);
+            Assert.True(Pomoc.Polje<TabControl>(forma, "tabControl1").Enabled);
+            Assert.Equal("", Serijska.getArtikal(1).name);
         }
 
         [Fact]

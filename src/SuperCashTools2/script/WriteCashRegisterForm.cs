@@ -142,6 +142,7 @@ namespace SuperCashTools2._0
                                 else
                                 {
                                     MessageBox.Show("Upisite pocetnu i krajnju sifru.", "Greska", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                                    return;
                                 }
                             }
                             else if (rbtSvi.Checked == true) // ukoliko je uključen sve artikle, vrši se izračunavanje prvog i zadnjeg koji se salju
