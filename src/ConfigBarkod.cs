@@ -23,6 +23,8 @@ namespace SuperCashTools2._0
 
         private GlavnaForma forma;
         private int rowIndex;
+        // nit koja ceka barkod za poslednji izabrani red
+        private static Thread barkodThread;
 
         public ConfigBarkod(GlavnaForma forma, int rowIndex)
         {
@@ -206,11 +208,15 @@ namespace SuperCashTools2._0
                 ConfigSettings.WriteSetting("barkod_port", cmbPort.Text);
                 ConfigSettings.WriteSetting("barkod_baud_rate", cmbBaudRate.Text);
 
+                // prethodno cekanje se zavrsava, barkod dobija samo poslednji izabrani red
+                BarkodKomunikacija.bataliCekanjeBarkoda = true;
+                if (barkodThread != null)
+                    barkodThread.Join(1000);
                 BarkodKomunikacija.ukljuci(cmbPort.Text, System.Convert.ToInt32(cmbBaudRate.Text));
                 BarkodKomunikacija.barkodUkljucen = true;
                 BarkodKomunikacija.bataliCekanjeBarkoda = false;
 
-                Thread barkodThread = new Thread(new ParameterizedThreadStart(forma.upisiVrednostSaBarkoda));
+                barkodThread = new Thread(new ParameterizedThreadStart(forma.upisiVrednostSaBarkoda));
                 barkodThread.IsBackground = true;
                 barkodThread.Start(rowIndex);
 

@@ -27,10 +27,13 @@ namespace SuperCashTools2._0.Komunikacija
                 {
                     sp.Close();
                 }
+                barkodUkljucen = false;
                 sp = new SerialPort(port);
                 sp.BaudRate = baudRate;
                 sp.ReadTimeout = READ_TIMEOUT;
                 sp.Open();
+                // barkod ocitan dok nijedan red nije cekao ne ide u novi red
+                sp.DiscardInBuffer();
                 primljeno.Length = 0;
                 barkodUkljucen = true;
             }

@@ -39,32 +39,72 @@ namespace SuperCashTools2.Tests
             try { Directory.Delete(folder, true); } catch (IOException) { }
         }
 
-        [Fact]
-        public void OcitaniBarkodUlaziUIzabraniRed()
+        DataGridView TriArtikla()
         {
             for (int i = 1; i <= 3; i++)
                 forma.podaciDataSet.Artikli.AddArtikliRow(i, 1000 + i, "ARTIKAL " + i, 10, 1, false, 0, 0, 0, 0, "", "", 1);
             forma.artikliTableAdapter.Update(forma.podaciDataSet.Artikli);
             forma.artikliTableAdapter.Fill(forma.podaciDataSet.Artikli);
             Application.DoEvents();
-            DataGridView dgv = Pomoc.Polje<DataGridView>(forma, "dgvArtikli");
-            dgv.CurrentCell = dgv["barkod", 1];
+            return Pomoc.Polje<DataGridView>(forma, "dgvArtikli");
+        }
 
-            // Podesavanje -> Podesavanje barkod citaca, port barkod-tty, "Ukljuci"
+        // Izabrani red, pa Podesavanje -> Podesavanje barkod citaca, port barkod-tty, "Ukljuci"
+        void Ukljuci(DataGridView dgv, int red)
+        {
+            dgv.CurrentCell = dgv["barkod", red];
             Pomoc.Odgovori(delegate { Pomoc.Pozovi(forma, "podešavanjeBarkodČitačaToolStripMenuItem_Click", forma, EventArgs.Empty); },
                 DialogResult.OK, delegate (Form f)
                 {
                     Pomoc.Polje<ComboBox>(f, "cmbPort").Text = Path.Combine(folder, "barkod-tty");
                     Pomoc.Polje<Button>(f, "btnUkljuci").PerformClick();
                 });
+        }
+
+        void Skeniraj(string barkod)
+        {
+            File.WriteAllText(Path.Combine(folder, "barkod-in"), barkod + "\n");
+        }
+
+        static string[] Barkodovi(DataGridView dgv)
+        {
+            return new[] { Convert.ToString(dgv["barkod", 0].Value), Convert.ToString(dgv["barkod", 1].Value), Convert.ToString(dgv["barkod", 2].Value) };
+        }
+
+        [Fact]
+        public void OcitaniBarkodUlaziUIzabraniRed()
+        {
+            DataGridView dgv = TriArtikla();
+            Ukljuci(dgv, 1);
             Assert.True(BarkodKomunikacija.barkodUkljucen);
 
-            File.WriteAllText(Path.Combine(folder, "barkod-in"), "8600123\n");
+            Skeniraj("8600123");
             Pomoc.Cekaj(delegate { return Convert.ToString(dgv["barkod", 1].Value) == "8600123"; }, 20);
-            Assert.Equal(new[] { "1001", "8600123", "1003" },
-                new[] { Convert.ToString(dgv["barkod", 0].Value), Convert.ToString(dgv["barkod", 1].Value), Convert.ToString(dgv["barkod", 2].Value) });
+            Assert.Equal(new[] { "1001", "8600123", "1003" }, Barkodovi(dgv));
             Assert.Equal(8600123d, forma.podaciDataSet.Artikli[1].BarKod);
             Assert.True(GlavnaForma.artikliChanged);
+        }
+
+        // Barkod ocitan dok nijedan red ne ceka se ne upisuje pri sledecem "Ukljuci";
+        // posle drugog "Ukljuci" barkod dobija samo poslednji izabrani red
+        [Fact]
+        public void BarkodDobijaSamoRedKojiPoslednjiCeka()
+        {
+            DataGridView dgv = TriArtikla();
+            Ukljuci(dgv, 0);
+            Skeniraj("8600001");
+            Pomoc.Cekaj(delegate { return Convert.ToString(dgv["barkod", 0].Value) == "8600001"; }, 20);
+            Skeniraj("8600099");
+            Thread.Sleep(500);
+
+            Ukljuci(dgv, 1);
+            Ukljuci(dgv, 2);
+            Skeniraj("8600003");
+            Pomoc.Cekaj(delegate { return Convert.ToString(dgv["barkod", 2].Value) == "8600003"; }, 20);
+            Skeniraj("8600004");
+            DateTime posle = DateTime.Now.AddSeconds(1);
+            Pomoc.Cekaj(delegate { return DateTime.Now > posle; });
+            Assert.Equal(new[] { "8600001", "1002", "8600003" }, Barkodovi(dgv));
         }
     }
 }
