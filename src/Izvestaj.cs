@@ -16,6 +16,8 @@ namespace SuperCashTools2._0
         private System.Windows.Forms.Button btnStampaj;
         private System.Windows.Forms.Button btnZatvori;
         private System.Windows.Forms.Label lblPoruka;
+        private System.Windows.Forms.Label lblStrana;
+        private System.Windows.Forms.NumericUpDown nudStrana;
 
         private GlavnaForma forma;
 
@@ -72,13 +74,17 @@ namespace SuperCashTools2._0
             this.btnStampaj = new System.Windows.Forms.Button();
             this.btnZatvori = new System.Windows.Forms.Button();
             this.lblPoruka = new System.Windows.Forms.Label();
+            this.lblStrana = new System.Windows.Forms.Label();
+            this.nudStrana = new System.Windows.Forms.NumericUpDown();
             this.panel1.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.nudStrana)).BeginInit();
             this.SuspendLayout();
             // 
             // printDocument1
             // 
             this.printDocument1.DocumentName = "Baza artikala";
             this.printDocument1.BeginPrint += new System.Drawing.Printing.PrintEventHandler(this.printDocument1_BeginPrint);
+            this.printDocument1.EndPrint += new System.Drawing.Printing.PrintEventHandler(this.printDocument1_EndPrint);
             this.printDocument1.PrintPage += new System.Drawing.Printing.PrintPageEventHandler(this.printDocument1_PrintPage);
             // 
             // printDialog1
@@ -98,6 +104,8 @@ namespace SuperCashTools2._0
             // panel1
             // 
             this.panel1.Controls.Add(this.lblPoruka);
+            this.panel1.Controls.Add(this.lblStrana);
+            this.panel1.Controls.Add(this.nudStrana);
             this.panel1.Controls.Add(this.btnZatvori);
             this.panel1.Controls.Add(this.btnStampaj);
             this.panel1.Dock = System.Windows.Forms.DockStyle.Bottom;
@@ -117,6 +125,28 @@ namespace SuperCashTools2._0
             this.btnStampaj.Text = "Štampaj";
             this.btnStampaj.UseVisualStyleBackColor = true;
             this.btnStampaj.Click += new System.EventHandler(this.btnStampaj_Click);
+            // 
+            // lblStrana
+            // 
+            this.lblStrana.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.lblStrana.AutoSize = true;
+            this.lblStrana.Location = new System.Drawing.Point(398, 19);
+            this.lblStrana.Name = "lblStrana";
+            this.lblStrana.Size = new System.Drawing.Size(40, 13);
+            this.lblStrana.TabIndex = 3;
+            this.lblStrana.Text = "Strana:";
+            // 
+            // nudStrana
+            // 
+            this.nudStrana.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.nudStrana.Location = new System.Drawing.Point(450, 16);
+            this.nudStrana.Maximum = new decimal(new int[] { 1, 0, 0, 0 });
+            this.nudStrana.Minimum = new decimal(new int[] { 1, 0, 0, 0 });
+            this.nudStrana.Name = "nudStrana";
+            this.nudStrana.Size = new System.Drawing.Size(55, 20);
+            this.nudStrana.TabIndex = 4;
+            this.nudStrana.Value = new decimal(new int[] { 1, 0, 0, 0 });
+            this.nudStrana.ValueChanged += new System.EventHandler(this.nudStrana_ValueChanged);
             // 
             // btnZatvori
             // 
@@ -157,6 +187,7 @@ namespace SuperCashTools2._0
             this.Text = "Štampanje baze artikala";
             this.Load += new System.EventHandler(this.Izvestaj_Load);
             this.panel1.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.nudStrana)).EndInit();
             this.ResumeLayout(false);
 
         }
@@ -199,6 +230,17 @@ namespace SuperCashTools2._0
         private void printDocument1_BeginPrint(object sender, PrintEventArgs e)
         {
             pripremiStampu();
+        }
+
+        // pregled je napravio sve strane: do svake se stize brojem strane
+        private void printDocument1_EndPrint(object sender, PrintEventArgs e)
+        {
+            nudStrana.Maximum = strana;
+        }
+
+        private void nudStrana_ValueChanged(object sender, EventArgs e)
+        {
+            printPreviewControl1.StartPage = (int)nudStrana.Value - 1;
         }
 
         private void printDocument1_PrintPage(object sender, PrintPageEventArgs e)
