@@ -1935,14 +1935,21 @@ namespace SuperCashTools2._0
         {
             if (e.ColumnIndex != poreskaGrupa.Index || e.Value == null)
                 return;
-            foreach (podaciDataSet.PoreskeGrupeRow pg in podaciDataSet.PoreskeGrupe)
+            e.Value = oznakaPoreskeGrupe(e.Value);
+            e.FormattingApplied = true;
+        }
+
+        // Oznaka poreske grupe sa datim rednim brojem (u mrezi artikala i u stampi); broj ako je nema
+        public string oznakaPoreskeGrupe(object redBr)
+        {
+            foreach (System.Data.DataRow pg in podaciDataSet.PoreskeGrupe.Rows)
             {
-                if (pg.RowState != System.Data.DataRowState.Deleted && pg.RedBr.ToString() == e.Value.ToString())
+                if (pg.RowState != System.Data.DataRowState.Deleted && pg["RedBr"].ToString() == redBr.ToString())
                 {
-                    e.Value = pg.Oznaka;
-                    e.FormattingApplied = true;
+                    return pg["Oznaka"].ToString();
                 }
             }
+            return redBr.ToString();
         }
 
         private void artikliLista_ListChanged(object sender, ListChangedEventArgs e)

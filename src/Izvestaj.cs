@@ -272,18 +272,6 @@ namespace SuperCashTools2._0
             strana = 0;
         }
 
-        private string oznakaPoreskeGrupe(object redBr)
-        {
-            foreach (DataRow pg in forma.podaciDataSet.PoreskeGrupe.Rows)
-            {
-                if (pg.RowState != DataRowState.Deleted && pg["RedBr"].ToString() == redBr.ToString())
-                {
-                    return pg["Oznaka"].ToString();
-                }
-            }
-            return redBr.ToString();
-        }
-
         private string broj(object vrednost, string format)
         {
             if (vrednost == DBNull.Value)
@@ -341,7 +329,7 @@ namespace SuperCashTools2._0
                         broj(r["BarKod"], "0"),
                         r["Naziv"].ToString(),
                         broj(r["Cena"], "0.00"),
-                        oznakaPoreskeGrupe(r["PoreskaGrupa"]),
+                        forma.oznakaPoreskeGrupe(r["PoreskaGrupa"]),
                         broj(r["Odeljenje"], "0"),
                         r["JedMere"].ToString(),
                         broj(r["KolNaLageru"], "0.###") };
