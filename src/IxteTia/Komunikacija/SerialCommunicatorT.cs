@@ -180,21 +180,21 @@ namespace SuperCashTools2._0.Komunikacija
                     forma.setPrgBarValue((int)((((double)trenutno) / ukupno) * 100));
                     
                     double cena = 0;
-                    if (row["Cena"] != null)
+                    if (row["Cena"] != DBNull.Value)
                     {
                         cena = ((Double)row["Cena"]) * 100.00;
                     }
                     long price = (long) Math.Round(cena, 0);
 
                     double kolNaLageru = 0;
-                    if (row["KolNaLageru"] != null)
+                    if (row["KolNaLageru"] != DBNull.Value)
                     {
                         kolNaLageru = ((double)row["KolNaLageru"]) * 1000.00;
                     }
                     int quantity = (int) Math.Round(kolNaLageru, 0);
 
                     string name = "";
-                    if (row["Naziv"] != null)
+                    if (row["Naziv"] != DBNull.Value)
                     {
                         name = (string)row["Naziv"];
                     }
@@ -330,21 +330,21 @@ namespace SuperCashTools2._0.Komunikacija
                     {
                         
                         double cena = 0;
-                        if (row["Cena"] != null)
+                        if (row["Cena"] != DBNull.Value)
                         {
                             cena = ((Double)row["Cena"]) * 100.00;
                         }
                         long price = (long)Math.Round(cena, 0);
 
                         double kolNaLageru = 0;
-                        if (row["KolNaLageru"] != null)
+                        if (row["KolNaLageru"] != DBNull.Value)
                         {
                             kolNaLageru = ((double)row["KolNaLageru"]) * 1000.00;
                         }
                         int quantity = (int)Math.Round(kolNaLageru, 0);
 
                         string name = "";
-                        if (row["Naziv"] != null)
+                        if (row["Naziv"] != DBNull.Value)
                         {
                             name = (string)row["Naziv"];
                         }
@@ -360,7 +360,7 @@ namespace SuperCashTools2._0.Komunikacija
                         {
                             if (row["JedMere"].ToString() != "")
                             {
-                                lengthOfMU = 1;
+                                lengthOfMU = row["JedMere"].ToString().Length;
                                 jedMere = row["JedMere"].ToString();
                             }
                         }
@@ -1271,24 +1271,25 @@ namespace SuperCashTools2._0.Komunikacija
 
                 forma.setStatusLabelText("Čitanje u toku...");
 
-                if(currentArtSifra<pocetnaSifra){
-                    //SRB nema dati artikal
-                }else{
-                    while (currentArtSifra <= krajnjaSifra && currentArtSifra!=0)
-                    {
-                        Artikal trenutniArtikal = serijskaKomunikacija.getPrometiPoArtiklu(currentArtSifra);
-                        artikliTabela.AddPrometPoArtiklimaRow(currentArtSifra, 
-                            Convert.ToDouble(trenutniArtikal.Barcod), trenutniArtikal.name,
-                            (trenutniArtikal.price / 100.0),
-                            trenutniArtikal.tax,
-                            trenutniArtikal.department,
-                            (trenutniArtikal.quantity / 1000.0),
-                            (trenutniArtikal.numSaled / 1000.0),
-                            ((double)trenutniArtikal.trafic) / 100,
-                            (trenutniArtikal.numReclaimed / 100.0));
+                while (currentArtSifra < pocetnaSifra && currentArtSifra != 0)
+                {
+                    //artikli sa prometom ispod početne šifre se preskaču
+                    currentArtSifra = serijskaKomunikacija.getPrometiPoArtiklu(currentArtSifra).idArticle;
+                }
+                while (currentArtSifra <= krajnjaSifra && currentArtSifra!=0)
+                {
+                    Artikal trenutniArtikal = serijskaKomunikacija.getPrometiPoArtiklu(currentArtSifra);
+                    artikliTabela.AddPrometPoArtiklimaRow(currentArtSifra, 
+                        Convert.ToDouble(trenutniArtikal.Barcod), trenutniArtikal.name,
+                        (trenutniArtikal.price / 100.0),
+                        trenutniArtikal.tax,
+                        trenutniArtikal.department,
+                        (trenutniArtikal.quantity / 1000.0),
+                        (trenutniArtikal.numSaled / 1000.0),
+                        ((double)trenutniArtikal.trafic) / 100,
+                        (trenutniArtikal.numReclaimed / 100.0));
 
-                        currentArtSifra = trenutniArtikal.idArticle;
-                    }
+                    currentArtSifra = trenutniArtikal.idArticle;
                 }
                 forma.prometPoArtiklimaTableAdapter.DeleteAll();
                 forma.prometPoArtiklimaTableAdapter.Update(artikliTabela);
@@ -1565,16 +1566,18 @@ namespace SuperCashTools2._0.Komunikacija
                 }
                 if (atLeastOneMarkedForUpload)
                 {
+                    forma.radSaKlijentima = false;
                     forma.onException("Nijedan klijent nije obilježen za upis", serijskaKomunikacija);
                 }
                 else
                 {
-                    forma.onKasiriSent(serijskaKomunikacija);
+                    forma.onKlijentiSent(serijskaKomunikacija);
                 }
 
             }
             catch (Exception e)
             {
+                forma.radSaKlijentima = false;
                 forma.onException(e.Message, serijskaKomunikacija);
             }
 

@@ -148,7 +148,7 @@ namespace SuperCashTools2._0.Komunikacija
             try
             {
                 byte[] ret = new byte[0];
-                int ack = -1;
+                int ack = 0; // nijedan status dok ne stigne ispravan okvir (NO_ERROR je -1)
 
                 int b = sp.ReadByte();
 
@@ -198,6 +198,10 @@ namespace SuperCashTools2._0.Komunikacija
                             if (sp.ReadByte() == crc)
                             {
                                 ack = REGULARNA_GRESKA;
+                            }
+                            else
+                            {
+                                ack = GRESKA_U_KOMUNIKACIJI;
                             }
                         }
                         else if (gs1BArr[7])

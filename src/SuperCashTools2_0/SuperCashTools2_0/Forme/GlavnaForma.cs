@@ -228,7 +228,8 @@ namespace SuperCashTools2._0
                 radSaOdeljenjima == false && radSaPoreskimStopama == false &&
                 radSaReklamama == false && radSaZaglavljem == false &&
                 radSaPrometimaPoOdlj == false && radSaPrometimaPoSatima == false &&
-                radSaPrometimaPoArtiklima == false && radSaPrometimaPoKasirima == false)
+                radSaPrometimaPoArtiklima == false && radSaPrometimaPoKasirima == false &&
+                radSaKlijentima == false)
             {
                 resetujIzgledDGVArtikli();
                 proveraPoreskihStopa();
@@ -534,7 +535,7 @@ namespace SuperCashTools2._0
         {
             if (this.InvokeRequired)
             {
-                OnKasiriRead d = new OnKasiriRead(onKasiriSent); // hendler i za kasire i za klijente
+                OnKasiriRead d = new OnKasiriRead(onKlijentiSent); // hendler i za kasire i za klijente
                 this.Invoke(d, new object[] { serijskaKomunikacija });
             }
             else
