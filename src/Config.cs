@@ -30,6 +30,10 @@ namespace SuperCashTools2._0
             cmbPort.Items.AddRange(SerialPort.GetPortNames());
             cmbPort.Text = ConfigSettings.ReadSetting("com_port");
             cmbBaudRate.SelectedItem = ConfigSettings.ReadSetting("baud_rate");
+            if (cmbBaudRate.SelectedIndex < 0)
+            {
+                cmbBaudRate.SelectedItem = "9600"; // sačuvane brzine nema na listi: podrazumevana
+            }
             cmbState.SelectedItem = ConfigSettings.ReadSetting("state");
         }
 

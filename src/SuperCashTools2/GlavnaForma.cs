@@ -137,6 +137,9 @@ namespace SuperCashTools2._0
                 if (openXMLFileDialog.FilterIndex == 1)
                 {
 
+                    // fajl se čita pre brisanja: fajl koji ne može da se pročita ne briše podatke
+                    podaciDataSet procitano = new podaciDataSet();
+                    procitano.ReadXml(file);
                     podaciDataSet.Clear();
                     artikliTableAdapter.DeleteAll();
                     zaglavljeTableAdapter.DeleteAll();
@@ -150,7 +153,7 @@ namespace SuperCashTools2._0
                     prometPoKaisrimaTableAdapter.DeleteAll();
                     klijentTableAdapter.DeleteAll();
 
-                    podaciDataSet.ReadXml(file);
+                    podaciDataSet.Merge(procitano);
                     artikliTableAdapter.Update(podaciDataSet.Artikli);
                     zaglavljeTableAdapter.Update(podaciDataSet.Zaglavlje);
                     reklamaTableAdapter.Update(podaciDataSet.Reklama);
@@ -761,7 +764,7 @@ namespace SuperCashTools2._0
 
                  double temp1=0;
                 
-                if (red[7] != null)
+                if (red[7] != DBNull.Value)
                 {
                     temp1 = (double)red[7] * 1000;
 
@@ -776,7 +779,7 @@ namespace SuperCashTools2._0
                     ret+=(int)(byte)(-(byte)((input >> 0x10) & 0xFF)) * 65536;
                     ret+=(int)(byte)(-(byte)((input >> 0x18) & 0xFF)) * 16777216;
                     ret = ret * -1;
-                    red[7] = ret / 1000;
+                    red[7] = ret / 1000.0;
                     artikliTableAdapter.Update(red);
                 }
  

@@ -594,9 +594,13 @@ namespace SuperCashTools2._0
                 else
                 {
                     SerialCommunicatorT sct =new SerialCommunicatorT(form,SerialCommunicator.getInstance());
+                    // šifre klijenata se proveravaju pre nego što počne ijedno čitanje
+                    if (chkKlijenti.Checked && !(Int32.TryParse(txtPocKlijent.Text, out sct.pocSifraKlijenta) && Int32.TryParse(txtKrajKlijent.Text, out sct.krajnjaSifraKlijenta)))
+                    {
+                        throw new Exception("Pocetna i krajnja sifra klijenta moraju biti brojevi");
+                    }
                     if (chkArtikli.Checked)
                     {
-                        form.radSaArtiklima = true;
                         int pocSifra=1;
                         int krajSifra=11956;
                         if (rbtOpseg.Checked)
@@ -611,6 +615,7 @@ namespace SuperCashTools2._0
                         {
                             throw new Exception("Pocetna sifra ne sme biti veca od krajnje");
                         }
+                        form.radSaArtiklima = true;
                         sct.startReadingArtikli();
                     }
                     if (chkZaglavlje.Checked)
@@ -675,14 +680,7 @@ namespace SuperCashTools2._0
                     if (chkKlijenti.Checked)
                     {
                         form.radSaKlijentima = true;
-                        if (Int32.TryParse(txtPocKlijent.Text, out sct.pocSifraKlijenta) && Int32.TryParse(txtKrajKlijent.Text, out sct.krajnjaSifraKlijenta))
-                        {
-                            sct.startReadingKlijenti();
-                        }
-                        else
-                        {
-                            throw new Exception("Pocetna i krajnja sifra klijenta moraju biti brojevi");
-                        }
+                        sct.startReadingKlijenti();
                     }
                     form.enableDisableGlavnaForma(false);
                     this.Close();
@@ -721,7 +719,7 @@ namespace SuperCashTools2._0
         {
             if (txtPocSifra.Text != "")
             {
-                if (int.Parse(txtPocSifra.Text) < 1 || int.Parse(txtPocSifra.Text) > 11956)
+                if (!int.TryParse(txtPocSifra.Text, out int sifra) || sifra < 1 || sifra > 11956)
                 {
 
                     txtPocSifra.Text = "1";
@@ -737,7 +735,7 @@ namespace SuperCashTools2._0
         {
             if (txtKrajnjaSifra.Text != "")
             {
-                if (int.Parse(txtKrajnjaSifra.Text) < 1 ||int.Parse(txtKrajnjaSifra.Text) > 11956)
+                if (!int.TryParse(txtKrajnjaSifra.Text, out int sifra) || sifra < 1 || sifra > 11956)
                 {
                     
                     txtKrajnjaSifra.Text = "11956";
@@ -840,7 +838,7 @@ namespace SuperCashTools2._0
         {
             if (txtPocSifraArtPromet.Text != "")
             {
-                if (int.Parse(txtPocSifraArtPromet.Text) < 1 || int.Parse(txtPocSifraArtPromet.Text) > 9000)
+                if (!int.TryParse(txtPocSifraArtPromet.Text, out int sifra) || sifra < 1 || sifra > 11956)
                 {
                     
                     txtPocSifraArtPromet.Text = "1";
@@ -856,7 +854,7 @@ namespace SuperCashTools2._0
         {
             if (txtKrajnjaSifraArtPromet.Text != "")
             {
-                if (int.Parse(txtKrajnjaSifraArtPromet.Text) < 1 || int.Parse(txtKrajnjaSifraArtPromet.Text) > 11956)
+                if (!int.TryParse(txtKrajnjaSifraArtPromet.Text, out int sifra) || sifra < 1 || sifra > 11956)
                 {
                     txtKrajnjaSifraArtPromet.Text = "11956";
                 }
