@@ -198,6 +198,24 @@ namespace SuperCashTools2.Tests
             forma.Close();
         }
 
+        // Ispravka: prazna vrednost se preskace, ispravljena vrednost zadrzava hiljadite delove
+        [Fact]
+        public void IspravkaPreskacePraznoIZadrzavaHiljaditeDelove()
+        {
+            GlavnaForma forma = Pomoc.NovaForma();
+            Pomoc.DodajArtikle(forma, 2);
+            forma.podaciDataSet.Artikli[0][7] = DBNull.Value;
+            forma.podaciDataSet.Artikli[1][7] = 1.5;
+            forma.artikliTableAdapter.Update(forma.podaciDataSet.Artikli);
+
+            Pomoc.Polje<Button>(forma, "button3").PerformClick();
+
+            podaciDataSet.ArtikliDataTable uBazi = forma.artikliTableAdapter.GetData();
+            Assert.True(uBazi[0].IsNull(7));
+            Assert.Equal(-64.292, (double)uBazi[1][7], 3);
+            forma.Close();
+        }
+
         [Fact]
         public void CsvFajlLosegFormataJavljaLiniju()
         {
@@ -233,6 +251,25 @@ namespace SuperCashTools2.Tests
                 ConfigSettings.WriteSetting("state", "serbia");
                 ConfigSettings.WriteSetting("baud_rate", "9600");
                 ConfigSettings.WriteSetting("com_port", "");
+            }
+        }
+
+        // Sacuvana brzina koje nema na listi: dijalog nudi 9600 i OK je cuva
+        [Fact]
+        public void PodesavanjeSaBrzinomVanListeCuvaPodrazumevanu()
+        {
+            ConfigSettings.WriteSetting("baud_rate", "");
+            Config dijalog = new Config();
+            dijalog.Show();
+            try
+            {
+                Pomoc.Polje<Button>(dijalog, "btnOK").PerformClick();
+                Assert.Equal("9600", ConfigSettings.ReadSetting("baud_rate"));
+                Assert.Equal(9600, SerialCommunicator.BAUDRATE);
+            }
+            finally
+            {
+                ConfigSettings.WriteSetting("baud_rate", "9600");
             }
         }
     }

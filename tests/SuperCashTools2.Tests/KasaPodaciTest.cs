@@ -1,4 +1,5 @@
 using System.Linq;
+using System.Windows.Forms;
 using SuperCashTools2._0;
 using Xunit;
 
@@ -118,6 +119,43 @@ namespace SuperCashTools2.Tests
             Assert.Equal(new[] { "1 FIRMA DOO|ULICA 5|BEOGRAD|1234567890123|PIB 100", "2 ||||", "3 KUPAC|TRG 2|NIS|42|" },
                 forma.podaciDataSet.Klijent.Cast<podaciDataSet.KlijentRow>().Select(r =>
                     r.RbKlijenta + " " + string.Join("|", r.NazivKlijenta, r.AdresaKlijenta, r.GradKlijenta, r.Ibk, r.Ostalo)));
+        }
+
+        // Klijenti uz zaglavlje: glavni prozor ostaje onemogucen dok se i klijenti ne procitaju
+        [Fact]
+        public void KlijentiSaZaglavljem()
+        {
+            Kasa.Procitaj(forma, r =>
+            {
+                Kasa.Cekiraj(r, "chkZaglavlje");
+                Kasa.Cekiraj(r, "chkKlijenti");
+                Kasa.Upisi(r, "txtPocKlijent", "1");
+                Kasa.Upisi(r, "txtKrajKlijent", "30");
+            });
+            TabControl kartice = Pomoc.Polje<TabControl>(forma, "tabControl1");
+            Pomoc.Cekaj(() =>
+            {
+                Assert.False(forma.radSaKlijentima && kartice.Enabled, "Glavni prozor omogucen pre kraja citanja klijenata");
+                return !forma.radSaKlijentima;
+            });
+            Assert.Equal("Podaci uspješno pročitani.", Kasa.Sacekaj(forma));
+            Assert.Equal(30, forma.podaciDataSet.Klijent.Count);
+        }
+
+        // Opseg prometa po artiklima koji pocinje iza prvog artikla sa prometom (1): cita se artikal 7
+        [Fact]
+        public void PrometiArtikalaOdPocetneSifre()
+        {
+            Kasa.Procitaj(forma, r =>
+            {
+                Kasa.Cekiraj(r, "chkPrometPoArtiklima");
+                Kasa.Cekiraj(r, "rbtPrometOpesg");
+                Kasa.Upisi(r, "txtPocSifraArtPromet", "5");
+                Kasa.Upisi(r, "txtKrajnjaSifraArtPromet", "11956");
+            });
+            Assert.Equal("Podaci uspješno pročitani.", Kasa.Sacekaj(forma));
+            Assert.Equal(new[] { "7 MLEKO" }, forma.podaciDataSet.PrometPoArtiklima.Cast<podaciDataSet.PrometPoArtiklimaRow>()
+                .Select(r => r.RedBrArt + " " + r.Naziv));
         }
 
         [Fact]

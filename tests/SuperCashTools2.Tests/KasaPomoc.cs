@@ -141,7 +141,7 @@ namespace SuperCashTools2.Tests
             while (Array.IndexOf(uToku, Status(forma).Text) >= 0 || forma.radSaArtiklima || forma.radSaZaglavljem
                 || forma.radSaReklamama || forma.radSaKasirima || forma.radSaOdeljenjima || forma.radSaPoreskimStopama
                 || forma.radSaPrometimaPoOdlj || forma.radSaPrometimaPoSatima || forma.radSaPrometimaPoArtiklima
-                || forma.radSaPrometimaPoKasirima)
+                || forma.radSaPrometimaPoKasirima || forma.radSaKlijentima)
             {
                 if (DateTime.Now > kraj) throw new TimeoutException("Posao sa kasom nije zavrsen; status: " + Status(forma).Text);
                 Application.DoEvents();

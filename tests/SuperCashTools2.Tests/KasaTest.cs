@@ -130,6 +130,57 @@ namespace SuperCashTools2.Tests
             Assert.Equal("", Serijska.getArtikal(1).name);
         }
 
+        // Prazna cena, lager ili naziv u bazi se salju kao 0 / prazan naziv, upis se ne prekida
+        [Fact]
+        public void UpisArtikalaSaPraznimPoljima()
+        {
+            SestArtikala();
+            podaciDataSet.ArtikliDataTable a = forma.podaciDataSet.Artikli;
+            a[0]["Cena"] = a[0]["KolNaLageru"] = a[1]["Naziv"] = DBNull.Value;
+            forma.artikliTableAdapter.Update(a);
+
+            Kasa.Upisi(forma, w => Kasa.Cekiraj(w, "chkArtikli"));
+            Assert.Equal("Podaci uspješno upisani.", Kasa.Sacekaj(forma));
+            Artikal prvi = Serijska.getArtikal(1);
+            Assert.Equal(new object[] { "ARTIKAL 1", 0L, 0 }, new object[] { prvi.name, prvi.price, prvi.quantity });
+            Assert.Equal("", Serijska.getArtikal(2).name);
+            Assert.Equal("ARTIKAL 6", Serijska.getArtikal(6).name);
+        }
+
+        // Tekst koji nije broj u polju sifre dijaloga citanja vraca podrazumevanu sifru kad se polje napusti
+        [Theory]
+        [InlineData("txtPocSifra", "1")]
+        [InlineData("txtKrajnjaSifra", "11956")]
+        [InlineData("txtPocSifraArtPromet", "1")]
+        [InlineData("txtKrajnjaSifraArtPromet", "11956")]
+        public void SifraKojaNijeBrojUDijaloguCitanja(string polje, string podrazumevana)
+        {
+            ReadCashRegisterForm dijalog = new ReadCashRegisterForm(forma);
+            dijalog.Show();
+            TextBox sifra = Pomoc.Polje<TextBox>(dijalog, polje);
+            sifra.Text = "abc";
+            Pomoc.Pozovi(dijalog, polje + "_Validating", sifra, new System.ComponentModel.CancelEventArgs());
+            Assert.Equal(podrazumevana, sifra.Text);
+            dijalog.Close();
+        }
+
+        // Sifre klijenata koje nisu brojevi: poruka, a citanje artikala obelezeno uz klijente ne pocinje
+        [Fact]
+        public void CitanjeSaPogresnimSiframaKlijenataNePocinje()
+        {
+            List<string> poruke = Kasa.Procitaj(forma, r =>
+            {
+                Kasa.Cekiraj(r, "chkArtikli");
+                Kasa.Cekiraj(r, "rbtOpseg");
+                Kasa.Upisi(r, "txtPocSifra", "1");
+                Kasa.Upisi(r, "txtKrajnjaSifra", "2");
+                Kasa.Cekiraj(r, "chkKlijenti");
+            });
+            Assert.Contains("Pocetna i krajnja sifra klijenta moraju biti brojevi", poruke);
+            Assert.False(forma.radSaArtiklima || forma.radSaKlijentima);
+            Assert.True(Pomoc.Polje<TabControl>(forma, "tabControl1").Enabled);
+        }
+
         [Fact]
         public void BrisanjeSvihArtikalaUKasi()
         {
@@ -160,25 +211,33 @@ namespace SuperCashTools2.Tests
         }
     }
 
-    // Kasa koja na prvu komandu odgovori greskom kase 2 (kasa nije fiskalizovana)
-    public class KasaGreskaTest : IDisposable
+    // Kasa koja na prvu komandu odgovori datim bajtovima (printf): greska kase ili pokvaren odgovor
+    public class KasaGreskaTest
     {
-        Kasa kasa = new Kasa("", "head -c 7 >/dev/null; printf '\\002\\043\\121\\001\\000\\002\\216\\003'; cat >/dev/null\n");
-        GlavnaForma forma;
-
-        public KasaGreskaTest() { forma = kasa.Forma(); }
-
-        public void Dispose()
+        static string StatusPosle(string odgovor, Action<GlavnaForma> posao)
         {
-            forma.Close();
-            kasa.Dispose();
+            using (Kasa kasa = new Kasa("", "head -c 7 >/dev/null; printf '" + odgovor + "'; cat >/dev/null\n"))
+            {
+                GlavnaForma forma = kasa.Forma();
+                try { posao(forma); return Kasa.Sacekaj(forma); }
+                finally { forma.Close(); }
+            }
         }
 
         [Fact]
         public void GreskaKaseNaStatusnojLiniji()
         {
-            Kasa.Procitaj(forma, r => Kasa.Cekiraj(r, "chkPorezi"));
-            Assert.Equal("GREŠKA: Kasa nije fiskalizovana.", Kasa.Sacekaj(forma));
+            Assert.Equal("GREŠKA: Kasa nije fiskalizovana.", StatusPosle("\\002\\043\\121\\001\\000\\002\\216\\003",
+                forma => Kasa.Procitaj(forma, r => Kasa.Cekiraj(r, "chkPorezi"))));
+        }
+
+        // Odgovor bez pocetnog bajta i odgovor greske sa pogresnim CRC nisu uspesan upis zaglavlja
+        [Theory]
+        [InlineData("X\\003", "GRESKA: Unkown chabar has occured. Please contact your chabars support.")]
+        [InlineData("\\002\\043\\121\\001\\000\\002\\000\\003", "GREŠKA U KOMUNIKACIJI SA KASOM")]
+        public void PokvarenOdgovorKaseNijeUspeh(string odgovor, string poruka)
+        {
+            Assert.Equal(poruka, StatusPosle(odgovor, forma => Kasa.Upisi(forma, w => Kasa.Cekiraj(w, "chkZaglavlje"))));
         }
     }
 }

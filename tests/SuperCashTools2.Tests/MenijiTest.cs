@@ -82,5 +82,27 @@ namespace SuperCashTools2.Tests
             Assert.Equal("Artikal 3", Pomoc.Polje<DataGridView>(forma, "dgvArtikli")["naziv", 2].Value);
             forma.Close();
         }
+
+        // XML fajl koji se ne moze procitati: greska na statusnoj liniji, podaci u bazi i u prozoru ostaju
+        [Fact]
+        public void LosXmlFajlNeBriseBazu()
+        {
+            GlavnaForma forma = Pomoc.NovaForma();
+            Pomoc.DodajArtikle(forma, 3);
+            string fajl = Path.Combine(Pomoc.Folder, "los.xml");
+            File.WriteAllText(fajl, "<podaciDataSet><Artikli><RedBr>1</RedBr><Naziv>Hleb");
+
+            OpenFileDialog ucitavanje = Pomoc.Polje<OpenFileDialog>(forma, "openXMLFileDialog");
+            ucitavanje.FileName = fajl;
+            ucitavanje.FilterIndex = 1;
+            Pomoc.Pozovi(forma, "openXMLFileDialog_FileOk", ucitavanje, new System.ComponentModel.CancelEventArgs());
+
+            Assert.NotEqual("", Pomoc.Polje<ToolStripStatusLabel>(forma, "lblStatus").Text);
+            Assert.Equal(3, forma.artikliTableAdapter.GetData().Count);
+            Assert.Equal(10, forma.kasiriTableAdapter.GetData().Count);
+            Assert.Equal(9, forma.poreskeGrupeTableAdapter.GetData().Count);
+            Assert.Equal(3, forma.podaciDataSet.Artikli.Count);
+            forma.Close();
+        }
     }
 }
