@@ -1,5 +1,5 @@
 // Stand-in for the fiscal cash register, a device outside SuperCashTools. It answers the register
-// protocol of shared/kasa-protokol.md (as src/_/Komunikacija/SerialCommunicator.cs speaks it) on its
+// protocol of shared/kasa-protokol.md (as src/Komunikacija/SerialCommunicator.cs speaks it) on its
 // standard input / output; socat turns it into the pseudo-terminal the program opens as its COM port:
 //   socat pty,link=/tmp/kasa-tty,raw,echo=0,ignoreeof EXEC:"mono stubs/Kasa/bin/Debug/net48/Kasa.exe prometi.txt"
 // It keeps in memory (until it stops) what is written to it: articles, header, ad lines, departments,
