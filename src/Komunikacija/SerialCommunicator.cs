@@ -59,8 +59,6 @@ namespace SuperCashTools2._0.Komunikacija
         private static object key = new object();
         private static SerialPort sp = null;
 
-        private int i = 0;
-
         private SerialCommunicator() { }
 
         public static SerialCommunicator getInstance()
@@ -89,11 +87,11 @@ namespace SuperCashTools2._0.Komunikacija
 
                     ret = getResponse();
                 }
-                catch (TimeoutException te)
+                catch (TimeoutException)
                 {
                     throw new Exception("Greška u komunikaciji sa kasom");
                 }
-                catch (UnauthorizedAccessException ue)
+                catch (UnauthorizedAccessException)
                 {
                     throw new Exception("Port " + COMM_PORT.ToUpper() + " je u upotrebi.");
                 }
@@ -254,7 +252,6 @@ namespace SuperCashTools2._0.Komunikacija
                 else if (ack == REGULARNA_GRESKA)
                 {
                     errorCounter = 0;
-                    string poruka = "";
                     string signal = "GREŠKA: ";
 
                     if (ret[0] == 1)
@@ -302,7 +299,7 @@ namespace SuperCashTools2._0.Komunikacija
                     throw new Exception(signal);
                 }
             }
-            catch (TimeoutException te)
+            catch (TimeoutException)
             {
                 throw new Exception("Greška u komunikaciji sa kasom.");
             }
@@ -462,11 +459,11 @@ namespace SuperCashTools2._0.Komunikacija
             else
             {
                 long barcodeLong = 0;
-                long bcMinidj = 1;
-                for (int i = ART_AC_POSITION; i < ART_TAX_POSITION; i++)
+                long mnozilac = 1;
+                for (int i = ART_BARCODE_POSITION; i < ART_BARCODE_POSITION + ART_BARCODE_LENGTH; i++)
                 {
-                    barcodeLong = ((artBytes[i] * bcMinidj) + barcodeLong);
-                    bcMinidj *= 256;
+                    barcodeLong = ((artBytes[i] * mnozilac) + barcodeLong);
+                    mnozilac *= 256;
                 }
 
                 barcode = "" + barcodeLong;
@@ -673,13 +670,13 @@ namespace SuperCashTools2._0.Komunikacija
             byte[] sendData = new byte[1];
             sendData[0] = (byte)brojLinije;
 
-            byte[] article = sendCommand(sendData, READ_ART_CODE1, opCode);
+            byte[] linija = sendCommand(sendData, READ_ART_CODE1, opCode);
             LinijaZaglavlja l = new LinijaZaglavlja("", false, "ulijevo", false, false, false);
             char[] trimChars = new char[1];
-            l.text = EbcdicEncoding.GetEncoding("EBCDIC-oSC.enc").GetString(article, 1, 18).TrimEnd(trimChars);
+            l.text = EbcdicEncoding.GetEncoding("EBCDIC-oSC.enc").GetString(linija, 1, 18).TrimEnd(trimChars);
 
             byte[] s = new byte[1];
-            s[0] = article[0];
+            s[0] = linija[0];
 
             BitArray ba = new BitArray(s);
 
@@ -688,7 +685,7 @@ namespace SuperCashTools2._0.Komunikacija
                 System.Console.WriteLine(i + ":" + ba[i]);
             }
 
-            if (article[0] == 0)
+            if (linija[0] == 0)
             {
                 //Podrazumevano
                 l.podrazumevano = true;
@@ -828,12 +825,12 @@ namespace SuperCashTools2._0.Komunikacija
 
         public void sendZaglavlje(byte[] toSend)
         {
-            sendCommand(toSend, READ_ART_CODE1, ART_TRAFFIC_POSITION);
+            sendCommand(toSend, READ_ART_CODE1, 32);
         }
 
         public void writeLinijaReklame(byte[] reklamaBytes)
         {
-            sendCommand(reklamaBytes, READ_ART_CODE1, ART_NUM_SALED);
+            sendCommand(reklamaBytes, READ_ART_CODE1, 38);
         }
 
         public void sendReklame(byte[] toSend)
@@ -1003,7 +1000,7 @@ namespace SuperCashTools2._0.Komunikacija
             char[] trimChars = new char[1];
             string ibk = EbcdicEncoding.GetEncoding("EBCDIC-oSC.enc").GetString(data, 0, 13).TrimEnd(trimChars);
             string naziv = EbcdicEncoding.GetEncoding("EBCDIC-oSC.enc").GetString(data, 13, 18).TrimEnd(trimChars);
-            string adresa = EbcdicEncoding.GetEncoding("EBCDIC-oSC.enc").GetString(data, ART_DEPARTMENT_POSITION, 18).TrimEnd(trimChars);
+            string adresa = EbcdicEncoding.GetEncoding("EBCDIC-oSC.enc").GetString(data, 31, 18).TrimEnd(trimChars);
             string grad = EbcdicEncoding.GetEncoding("EBCDIC-oSC.enc").GetString(data, 49, 18).TrimEnd(trimChars);
             string ostalo = EbcdicEncoding.GetEncoding("EBCDIC-oSC.enc").GetString(data, 67, 18).TrimEnd(trimChars);
             k.ibk = ibk;
