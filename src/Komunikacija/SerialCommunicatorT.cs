@@ -167,7 +167,7 @@ namespace SuperCashTools2._0.Komunikacija
         {
             try
             {
-                podaciDataSet.ArtikliDataTable artikliTabela = forma.artikliTableAdapter.GetDataByOdDoRednogBroja(pocSifraArtikla, krajnjaSifraArtikla); ;
+                podaciDataSet.ArtikliDataTable artikliTabela = forma.artikliTableAdapter.GetDataByOdDoRednogBroja(pocSifraArtikla, krajnjaSifraArtikla);
                 forma.setPrgBarVisible(true);
                 forma.setStatusLabelText("Upis podataka u toku...");
                 int trenutno = 0;
@@ -412,7 +412,7 @@ namespace SuperCashTools2._0.Komunikacija
                 Thread thread;
                 if (ConfigSettings.ReadSetting("state").Equals("Bosna"))
                 {
-                    thread = new Thread(readZaglavlje2);
+                    thread = new Thread(readZaglavljePoLinijama);
                     thread.Start();
                 }
                 else
@@ -431,12 +431,12 @@ namespace SuperCashTools2._0.Komunikacija
         {
             try
             {
-                Hashtable reklameHashTable = serijskaKomunikacija.getZaglavlje();
+                Hashtable zaglavljeHashTable = serijskaKomunikacija.getZaglavlje();
                 podaciDataSet.ZaglavljeDataTable zaglavljaTabela = new podaciDataSet.ZaglavljeDataTable();
                 forma.setStatusLabelText("Čitanje u toku...");
-                for (int i = 1; i < reklameHashTable.Count + 1; i++)
+                for (int i = 1; i < zaglavljeHashTable.Count + 1; i++)
                 {
-                    LinijaZaglavlja next = (LinijaZaglavlja)reklameHashTable[i];
+                    LinijaZaglavlja next = (LinijaZaglavlja)zaglavljeHashTable[i];
                     zaglavljaTabela.AddZaglavljeRow((byte)i, next.text, false, next.underline, next.bold, next.gustoStampano, next.poravnanje, next.podrazumevano, true);
                 }
                 forma.zaglavljeTableAdapter.DeleteAll();
@@ -450,7 +450,7 @@ namespace SuperCashTools2._0.Komunikacija
                 forma.onException(e.Message, serijskaKomunikacija);
             }
         }
-        private void readZaglavlje2()
+        private void readZaglavljePoLinijama()
         {
             try
             {
@@ -489,7 +489,7 @@ namespace SuperCashTools2._0.Komunikacija
                 Thread thread;
                 if (ConfigSettings.ReadSetting("state").Equals("Bosna"))
                 {
-                    thread = new Thread(sendZaglavlje2);
+                    thread = new Thread(sendZaglavljePoLinijama);
                     thread.Start();
                 }
                 else
@@ -504,7 +504,7 @@ namespace SuperCashTools2._0.Komunikacija
                 System.Console.WriteLine(e.ToString());
             }
         }
-        private void sendZaglavlje2()
+        private void sendZaglavljePoLinijama()
         {
             try
             {
@@ -517,30 +517,30 @@ namespace SuperCashTools2._0.Komunikacija
 
                     if ((bool)row[8])
                     {
-                        byte optByte = (byte)0;
+                        byte optByte = 0;
                         if (!(bool)row[7])
                         {
                             String next = row[6].ToString();
                             if (next.Equals("udesno"))
                             {
-                                optByte |= (byte)1;
+                                optByte |= 1;
                             }
                             else if (next.Equals("centrirano"))
                             {
-                                optByte |= (byte)2;
+                                optByte |= 2;
                             }
                             if ((bool)row[3])
                             {
-                                optByte |= (byte)4;
+                                optByte |= 4;
                             }
                             if ((bool)row[4])
                             {
-                                optByte |= (byte)8;
-                                optByte |= (byte)32;
+                                optByte |= 8;
+                                optByte |= 32;
                             }
                             if ((bool)row[5])
                             {
-                                optByte |= (byte)128;
+                                optByte |= 128;
                             }
                         }
                         command[1] = optByte;
@@ -595,30 +595,30 @@ namespace SuperCashTools2._0.Komunikacija
                         nextLinija = enc.GetBytes(temp);
                         Array.Copy(nextLinija, 0, command, commandPocetak, nextLinija.Length);
 
-                        byte optByte = (byte)0;
+                        byte optByte = 0;
                         if (!(bool)row[7])
                         {
                             String next = row[6].ToString();
                             if (next.Equals("udesno"))
                             {
-                                optByte |= (byte)1;
+                                optByte |= 1;
                             }
                             else if (next.Equals("centrirano"))
                             {
-                                optByte |= (byte)2;
+                                optByte |= 2;
                             }
                             if ((bool)row[3])
                             {
-                                optByte |= (byte)4;
+                                optByte |= 4;
                             }
                             if ((bool)row[4])
                             {
-                                optByte |= (byte)8;
-                                optByte |= (byte)32;
+                                optByte |= 8;
+                                optByte |= 32;
                             }
                             if ((bool)row[5])
                             {
-                                optByte |= (byte)128;
+                                optByte |= 128;
                             }
                         }
 
@@ -674,7 +674,7 @@ namespace SuperCashTools2._0.Komunikacija
                 Thread thread ;
                  if (ConfigSettings.ReadSetting("state").Equals("Bosna"))
                 {
-                    thread = new Thread(sendReklame2);
+                    thread = new Thread(sendReklamePoLinijama);
                     thread.Start();
                 }
                  else
@@ -689,7 +689,7 @@ namespace SuperCashTools2._0.Komunikacija
                 System.Console.WriteLine(e.ToString());
             }
         }
-        public void sendReklame2()
+        public void sendReklamePoLinijama()
         {
             try
             {
@@ -713,30 +713,30 @@ namespace SuperCashTools2._0.Komunikacija
                         byte[] tt = enc.GetBytes(temp);
                         Array.Copy(tt, 0, command, 2, tt.Length);
 
-                        byte optByte = (byte)0;
+                        byte optByte = 0;
                         if (!(bool)row["Podrazumevano"])
                         {
                             String next = row["Poravnanje"].ToString();
                             if (next.Equals("udesno"))
                             {
-                                optByte |= (byte)1;
+                                optByte |= 1;
                             }
                             else if (next.Equals("centrirano"))
                             {
-                                optByte |= (byte)2;
+                                optByte |= 2;
                             }
                             if ((bool)row["Podvuceno"])
                             {
-                                optByte |= (byte)4;
+                                optByte |= 4;
                             }
                             if ((bool)row["Podebljano"])
                             {
-                                optByte |= (byte)8;
-                                optByte |= (byte)32;
+                                optByte |= 8;
+                                optByte |= 32;
                             }
                             if ((bool)row["ZgusnutaStampa"])
                             {
-                                optByte |= (byte)128;
+                                optByte |= 128;
                             }
                             command[1] = optByte;
                         }
@@ -782,30 +782,30 @@ namespace SuperCashTools2._0.Komunikacija
                         nextLinija = enc.GetBytes(temp);
                         Array.Copy(nextLinija, 0, command, commandPocetak, nextLinija.Length);
 
-                        byte optByte = (byte)0;
+                        byte optByte = 0;
                         if (!(bool)row["Podrazumevano"])
                         {
                             String next = row["Poravnanje"].ToString();
                             if (next.Equals("udesno"))
                             {
-                                optByte |= (byte)1;
+                                optByte |= 1;
                             }
                             else if (next.Equals("centrirano"))
                             {
-                                optByte |= (byte)2;
+                                optByte |= 2;
                             }
                             if ((bool)row["Podvuceno"])
                             {
-                                optByte |= (byte)4;
+                                optByte |= 4;
                             }
                             if ((bool)row["Podebljano"])
                             {
-                                optByte |= (byte)8;
-                                optByte |= (byte)32;
+                                optByte |= 8;
+                                optByte |= 32;
                             }
                             if ((bool)row["ZgusnutaStampa"])
                             {
-                                optByte |= (byte)128;
+                                optByte |= 128;
                             }
                             
                         }
@@ -854,7 +854,7 @@ namespace SuperCashTools2._0.Komunikacija
                 Thread thread;
                 if (ConfigSettings.ReadSetting("state").Equals("Bosna"))
                 {
-                    thread = new Thread(readReklame2);
+                    thread = new Thread(readReklamePoLinijama);
                     thread.Start();
                 }
                 else
@@ -869,17 +869,17 @@ namespace SuperCashTools2._0.Komunikacija
                 System.Console.WriteLine(e.ToString());
             }
         }
-        public void readReklame2()
+        public void readReklamePoLinijama()
         {
             try
             {
                 forma.setStatusLabelText("Čitanje u toku...");
-                podaciDataSet.ReklamaDataTable zaglavljaTabela = new podaciDataSet.ReklamaDataTable();
+                podaciDataSet.ReklamaDataTable reklamaTabela = new podaciDataSet.ReklamaDataTable();
 
                 for (int i = 1; i < 4; i++)
                 {
                     LinijaZaglavlja next = serijskaKomunikacija.getLinijaZaglavljaReklame(i,0x27);
-                    zaglavljaTabela.AddReklamaRow((byte)i,
+                    reklamaTabela.AddReklamaRow((byte)i,
                         next.text,
                         false,
                         next.poravnanje,
@@ -890,7 +890,7 @@ namespace SuperCashTools2._0.Komunikacija
                         true);
                 }
                 forma.reklamaTableAdapter.DeleteAll();
-                forma.reklamaTableAdapter.Update(zaglavljaTabela);
+                forma.reklamaTableAdapter.Update(reklamaTabela);
                 forma.onReklamaRead(serijskaKomunikacija);
             }
             catch (Exception e)
@@ -1140,23 +1140,23 @@ namespace SuperCashTools2._0.Komunikacija
                 {
                     command = new byte[10];
                 }
-                int next=0;
+                int pozicija=0;
                 podaciDataSet.PoreskeGrupeDataTable poreskeGrupeTabela = forma.poreskeGrupeTableAdapter.GetData();
                 foreach (DataRow row in poreskeGrupeTabela)
                 {
-                    double next1 = 0.00;
+                    double stopa = 0.00;
                     if (row["Vrednost"].ToString().Equals("**.**"))
                     {
-                        next1 = 655.35;
+                        stopa = 655.35;
                     }
                     else
                     {
-                        next1 = Double.Parse(row["Vrednost"].ToString());
+                        stopa = Double.Parse(row["Vrednost"].ToString());
                     }
-                    int temp = (int)Math.Round(next1 * 100);
-                    command[next + 1] = (byte)(temp / 256);
-                    command[next] = (byte)(temp % 256);
-                    next = next + 2;
+                    int vrednost = (int)Math.Round(stopa * 100);
+                    command[pozicija + 1] = (byte)(vrednost / 256);
+                    command[pozicija] = (byte)(vrednost % 256);
+                    pozicija = pozicija + 2;
                 }
                 serijskaKomunikacija.sendPoreskeStope(command);
                 forma.onPoreskeStopeSent(serijskaKomunikacija);
@@ -1188,49 +1188,49 @@ namespace SuperCashTools2._0.Komunikacija
         {
             try
             {
-                byte[] command = serijskaKomunikacija.getPoreskeStope();
-                int next = 0;
-                int temp = 9;
+                byte[] odgovor = serijskaKomunikacija.getPoreskeStope();
+                int pozicija = 0;
+                int brojPoreskihStopa = 9;
                 if (ConfigSettings.ReadSetting("state").Equals("Republika Srpska"))
                 {
-                    temp = 4;
+                    brojPoreskihStopa = 4;
                 }
                 else if (ConfigSettings.ReadSetting("state").Equals("Bosna"))
                 {
-                    temp = 5;
+                    brojPoreskihStopa = 5;
                 }
                 else if (ConfigSettings.ReadSetting("state").Equals("CrnaGora"))
                 {
-                    temp = 6;
+                    brojPoreskihStopa = 6;
                 }
                 podaciDataSet.PoreskeGrupeDataTable poreskeTabela = new podaciDataSet.PoreskeGrupeDataTable();
-                for (int i = 0; i < temp; i++)
+                for (int i = 0; i < brojPoreskihStopa; i++)
                 {
                     forma.setStatusLabelText("Čitanje u toku...");
-                    int next1 = command[next] + command[next+1] * 256;
-                    double next2 = next1 / 100.00;
-                    string next3 = "";
-                    if (next1 == 0xffff)
+                    int vrednost = odgovor[pozicija] + odgovor[pozicija+1] * 256;
+                    double stopa = vrednost / 100.00;
+                    string tekstStope = "";
+                    if (vrednost == 0xffff)
                     {
-                        next3 = "**.**";
+                        tekstStope = "**.**";
                     }
                     else
                     {
-                        next3 = next2.ToString("0.00");
+                        tekstStope = stopa.ToString("0.00");
                     }
                     if (ConfigSettings.ReadSetting("state").Equals("CrnaGora"))
                     {
-                        poreskeTabela.AddPoreskeGrupeRow((byte)(i + 1), oznakePoreskihStopaCG[i], "", next3);
+                        poreskeTabela.AddPoreskeGrupeRow((byte)(i + 1), oznakePoreskihStopaCG[i], "", tekstStope);
                     }
                     else if (ConfigSettings.ReadSetting("state").Equals("Bosna"))
                     {
-                        poreskeTabela.AddPoreskeGrupeRow((byte)(i + 1), oznakePoreskihStopaBosna[i], "", next3);
+                        poreskeTabela.AddPoreskeGrupeRow((byte)(i + 1), oznakePoreskihStopaBosna[i], "", tekstStope);
                     }
                     else
                     {
-                        poreskeTabela.AddPoreskeGrupeRow((byte)(i + 1), oznakePoreskihStopa[i], "", next3);
+                        poreskeTabela.AddPoreskeGrupeRow((byte)(i + 1), oznakePoreskihStopa[i], "", tekstStope);
                     }
-                    next = next + 2;
+                    pozicija = pozicija + 2;
                 }
                 forma.poreskeGrupeTableAdapter.DeleteAll();
                 forma.poreskeGrupeTableAdapter.Update(poreskeTabela);
@@ -1322,19 +1322,19 @@ namespace SuperCashTools2._0.Komunikacija
         {
             try
             {
-                byte[] command = serijskaKomunikacija.getPrometiPoKasiru(0);
-                int sledecaSifraKasira = command[6] & 0xFF; ;
+                byte[] odgovor = serijskaKomunikacija.getPrometiPoKasiru(0);
+                int sledecaSifraKasira = odgovor[6] & 0xFF;
 
                 podaciDataSet.PrometPoKaisrimaDataTable kasiriTabela = new podaciDataSet.PrometPoKaisrimaDataTable();
                 while (sledecaSifraKasira != 0)
                 {
                     forma.setStatusLabelText("Citanje u toku...");
-                    byte[] next = serijskaKomunikacija.getPrometiPoKasiru(sledecaSifraKasira);
-                    double next2 = ((next[5] & 0xFF) * 256.0 * 256 * 256 * 256 * 256) + ((next[4] & 0xFF) * 256.0 * 256 * 256 * 256) + ((next[3] & 0xFF) * 256.0 * 256 * 256) + ((next[2] & 0xFF) * 256.0 * 256) + ((next[1] & 0xFF) * 256.0) + (next[0] & 0xFF);
-                    double iznos = next2 / (100);
-                    double broj = next2 / (100);
+                    byte[] promet = serijskaKomunikacija.getPrometiPoKasiru(sledecaSifraKasira);
+                    double vrednost = ((promet[5] & 0xFF) * 256.0 * 256 * 256 * 256 * 256) + ((promet[4] & 0xFF) * 256.0 * 256 * 256 * 256) + ((promet[3] & 0xFF) * 256.0 * 256 * 256) + ((promet[2] & 0xFF) * 256.0 * 256) + ((promet[1] & 0xFF) * 256.0) + (promet[0] & 0xFF);
+                    double iznos = vrednost / 100;
+                    double broj = vrednost / 100;
                     kasiriTabela.AddPrometPoKaisrimaRow(sledecaSifraKasira, iznos, broj);
-                    sledecaSifraKasira = next[6] & 0xFF;
+                    sledecaSifraKasira = promet[6] & 0xFF;
                 }
                 forma.prometPoKaisrimaTableAdapter.DeleteAll();
                 forma.prometPoKaisrimaTableAdapter.Update(kasiriTabela);
@@ -1366,19 +1366,19 @@ namespace SuperCashTools2._0.Komunikacija
         {
             try
             {
-                byte[] command = SerialCommunicator.getInstance().getPrometiPoSatu(0);
-                int sledaciSat = command[6] & 0xFF;
+                byte[] odgovor = SerialCommunicator.getInstance().getPrometiPoSatu(0);
+                int sledaciSat = odgovor[6] & 0xFF;
 
                 podaciDataSet.PrometPoSatimaDataTable satiTabela = new podaciDataSet.PrometPoSatimaDataTable();
                 while (sledaciSat != 0)
                 {
                     forma.setStatusLabelText("Čitanje u toku...");
-                    byte[] next = serijskaKomunikacija.getPrometiPoSatu(sledaciSat);
-                    double next2 = ((next[5] & 0xFF) * 256.0 * 256 * 256 * 256 * 256) + ((next[4] & 0xFF) * 256.0 * 256 * 256 * 256) + ((next[3] & 0xFF) * 256.0 * 256 * 256) + ((next[2] & 0xFF) * 256.0 * 256) + ((next[1] & 0xFF) * 256.0) + (next[0] & 0xFF);
-                    double iznos = next2 / 100;
-                    double broj = next2 / 100;
+                    byte[] promet = serijskaKomunikacija.getPrometiPoSatu(sledaciSat);
+                    double vrednost = ((promet[5] & 0xFF) * 256.0 * 256 * 256 * 256 * 256) + ((promet[4] & 0xFF) * 256.0 * 256 * 256 * 256) + ((promet[3] & 0xFF) * 256.0 * 256 * 256) + ((promet[2] & 0xFF) * 256.0 * 256) + ((promet[1] & 0xFF) * 256.0) + (promet[0] & 0xFF);
+                    double iznos = vrednost / 100;
+                    double broj = vrednost / 100;
                     satiTabela.AddPrometPoSatimaRow(sledaciSat-1, iznos, broj);
-                    sledaciSat = next[6] & 0xFF;
+                    sledaciSat = promet[6] & 0xFF;
                 }
                 forma.prometPoSatimaTableAdapter.DeleteAll();
                 forma.prometPoSatimaTableAdapter.Update(satiTabela);
@@ -1410,19 +1410,19 @@ namespace SuperCashTools2._0.Komunikacija
         {
             try
             {
-                byte[] command = SerialCommunicator.getInstance().getPrometPoOdeljenju(0);
-                int sledaciOdlj = command[6] & 0xFF;
+                byte[] odgovor = SerialCommunicator.getInstance().getPrometPoOdeljenju(0);
+                int sledaciOdlj = odgovor[6] & 0xFF;
 
                 podaciDataSet.PrometPoOdeljenjimaDataTable odljTabela = new podaciDataSet.PrometPoOdeljenjimaDataTable();
                 while (sledaciOdlj != 0)
                 {
                     forma.setStatusLabelText("Čitanje u toku...");
-                    byte[] next = SerialCommunicator.getInstance().getPrometPoOdeljenju(sledaciOdlj);
-                    double next2 = ((next[5] & 0xFF) * 256.0 * 256 * 256 * 256 * 256) + ((next[4] & 0xFF) * 256.0 * 256 * 256 * 256) + ((next[3] & 0xFF) * 256.0 * 256 * 256) + ((next[2] & 0xFF) * 256.0 * 256) + ((next[1] & 0xFF) * 256.0) + (next[0] & 0xFF);
-                    double iznos = next2 / (100);
-                    double broj = next2 / (100);
+                    byte[] promet = SerialCommunicator.getInstance().getPrometPoOdeljenju(sledaciOdlj);
+                    double vrednost = ((promet[5] & 0xFF) * 256.0 * 256 * 256 * 256 * 256) + ((promet[4] & 0xFF) * 256.0 * 256 * 256 * 256) + ((promet[3] & 0xFF) * 256.0 * 256 * 256) + ((promet[2] & 0xFF) * 256.0 * 256) + ((promet[1] & 0xFF) * 256.0) + (promet[0] & 0xFF);
+                    double iznos = vrednost / 100;
+                    double broj = vrednost / 100;
                     odljTabela.AddPrometPoOdeljenjimaRow(sledaciOdlj, iznos, broj);
-                    sledaciOdlj = next[6] & 0xFF;
+                    sledaciOdlj = promet[6] & 0xFF;
                 }
                 forma.prometPoOdeljenjimaTableAdapter.DeleteAll();
                 forma.prometPoOdeljenjimaTableAdapter.Update(odljTabela);
@@ -1533,13 +1533,13 @@ namespace SuperCashTools2._0.Komunikacija
                 podaciDataSet.KlijentDataTable klijentTabela = forma.klijentTableAdapter.GetData();
                 int brojac = 0;
 
-                bool atLeastOneMarkedForUpload = true;//seting default value to true (in other cases code below will set the value to false)
+                bool noneMarkedForUpload = true;//seting default value to true (in other cases code below will set the value to false)
                 foreach (podaciDataSet.KlijentRow row in klijentTabela)
                 {
                     
                         if (row["UpisatiKlijenta"].ToString().Equals("true", StringComparison.InvariantCultureIgnoreCase))
                         {//ako klijent treba da se upiše u srb
-                            atLeastOneMarkedForUpload = false;
+                            noneMarkedForUpload = false;
                             brojac++;
                             //ping the user with the progress state
                             forma.setPrgBarValue((int)(((double)brojac / klijentTabela.Count) * 100));
@@ -1564,7 +1564,7 @@ namespace SuperCashTools2._0.Komunikacija
                         }                    
                     
                 }
-                if (atLeastOneMarkedForUpload)
+                if (noneMarkedForUpload)
                 {
                     forma.radSaKlijentima = false;
                     forma.onException("Nijedan klijent nije obilježen za upis", serijskaKomunikacija);
