@@ -77,7 +77,7 @@ namespace SuperCashTools2._0
         }
 
 
-        public ArrayList openCSVArtikliAdvanced2(string fileName)
+        public ArrayList openCSVArtikli(string fileName)
         {
             int red = 0;
             try
@@ -172,7 +172,7 @@ namespace SuperCashTools2._0
                 else
                 {
                     ArrayList temp;
-                    temp = openCSVArtikliAdvanced2(file);                    
+                    temp = openCSVArtikli(file);                    
                     UpisUBazuIzFajla dataInserter = new UpisUBazuIzFajla(temp, this);
                     enableDisableGlavnaForma(false);
                     Thread dataInserterThread = new Thread(new ThreadStart(dataInserter.run));
@@ -580,11 +580,9 @@ namespace SuperCashTools2._0
             }
             else
             {
-                string onlyAdding = Clipboard.GetText();
+                string kopirano = Clipboard.GetText();
 
-                String schT = onlyAdding;
-
-                string[] rows = schT.Split(new Char[] { '\n' }, StringSplitOptions.RemoveEmptyEntries);
+                string[] rows = kopirano.Split(new Char[] { '\n' }, StringSplitOptions.RemoveEmptyEntries);
                 string[] zaglavlje = rows[0].Split(new Char[] { '\t' }, StringSplitOptions.RemoveEmptyEntries);
                 for (int i = 1; i < rows.Length; i++)
                 {
@@ -623,17 +621,17 @@ namespace SuperCashTools2._0
                                 case "Cena": ar["Cena"] = priljubljena[j];
                                     continue;
                                 case "Poreska grupa":
-                                    int iRegionID = 0;
+                                    int redBrPoreskeGrupe = 0;
                                     foreach (SuperCashTools2._0.podaciDataSet.PoreskeGrupeRow pg in
                                     podaciDataSet.PoreskeGrupe)
                                     {
                                         if (pg.Oznaka == priljubljena[j])
                                         {
-                                            iRegionID = pg.RedBr;
+                                            redBrPoreskeGrupe = pg.RedBr;
                                             break;
                                         }
                                     }
-                                    ar["PoreskaGrupa"] = iRegionID;
+                                    ar["PoreskaGrupa"] = redBrPoreskeGrupe;
                                     continue;
                                 case "Odeljenje": ar["Odeljenje"] = priljubljena[j];
                                     continue;
@@ -752,7 +750,7 @@ namespace SuperCashTools2._0
 
         private void button3_Click_1(object sender, EventArgs e)
         {
-            SuperCashTools2._0.podaciDataSet.ArtikliDataTable artikli =  artikliTableAdapter.GetDataByOdDoRednogBroja(1,11956);
+            SuperCashTools2._0.podaciDataSet.ArtikliDataTable artikli =  artikliTableAdapter.GetDataByOdDoRednogBroja(1, MAX_ART_NUMBER);
             setPrgBarVisible(true);
             setStatusLabelText("Ispravka chabra u toku...");
             int count = artikli.Rows.Count;

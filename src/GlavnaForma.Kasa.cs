@@ -33,7 +33,7 @@ namespace SuperCashTools2._0
             {
                 if (!System.IO.Directory.Exists("C:\\LogIxteTia"))
                 {
-                    System.IO.DirectoryInfo dir = System.IO.Directory.CreateDirectory("C:\\LogIxteTia");
+                    System.IO.Directory.CreateDirectory("C:\\LogIxteTia");
                 }
                 String path = "C:\\LogIxteTia\\";
 
@@ -148,7 +148,7 @@ namespace SuperCashTools2._0
             {
                 if (!System.IO.Directory.Exists("C:\\LogIxteTia"))
                 {
-                    System.IO.DirectoryInfo dir = System.IO.Directory.CreateDirectory("C:\\LogIxteTia");
+                    System.IO.Directory.CreateDirectory("C:\\LogIxteTia");
                 }
                 String path = "C:\\LogIxteTia\\";
 
@@ -160,11 +160,6 @@ namespace SuperCashTools2._0
             }
         }
 
-
-        #region delgates
-
-
-        #endregion
 
         #region metode
         public void setStatusLabelText(String text)

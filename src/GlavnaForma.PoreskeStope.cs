@@ -118,46 +118,37 @@ namespace SuperCashTools2._0
                 byte[] buffer =
                     SerialCommunicator.getInstance().getPoreskeStope();
                 int i = 0;
-                int poreskeStope = 9;
+                int brojPoreskihStopa = 9;
                     
                 if (ConfigSettings.ReadSetting("state").Equals("Republika Srpska"))
-                            poreskeStope = 4;
+                            brojPoreskihStopa = 4;
                 else if (ConfigSettings.ReadSetting("state").Equals("Bosna"))
-                            poreskeStope = 5;
+                            brojPoreskihStopa = 5;
                 else if (ConfigSettings.ReadSetting("state").Equals("CrnaGora"))
-                            poreskeStope = 6;
+                            brojPoreskihStopa = 6;
                 Hashtable poreskeStopeIzKase = new Hashtable();
                     
-                for (int j = 0; j <poreskeStope; ++j)
+                for (int j = 0; j <brojPoreskihStopa; ++j)
                 {
-                      int val1 = ((int) buffer[i] + (int) buffer[i + 1] * 256);
-                      double val2 = (double) val1/100.0;
-                      String val3 = "";
-                      if (val1 == 65535)
-                      {
-                          val3 = "**.**";
-                      }
-                      else
-                      {
-                          val3 = val2.ToString("0.00");
-                      }
-                      poreskeStopeIzKase.Add(j + 1, val2);
+                      int vrednost = buffer[i] + buffer[i + 1] * 256;
+                      double stopa = vrednost / 100.0;
+                      poreskeStopeIzKase.Add(j + 1, stopa);
                       i += 2;
                 }
                 podaciDataSet.PoreskeGrupeDataTable poreskeStopeDT = this.poreskeGrupeTableAdapter.GetData();
                 foreach (podaciDataSet.PoreskeGrupeRow poreskaStopa in poreskeStopeDT)
                 {
-                    double k = 0;
+                    double stopaUAplikaciji = 0;
                     if(poreskaStopa.Vrednost.Equals("**.**"))
                     {
-                        k = 655.35;
+                        stopaUAplikaciji = 655.35;
                     }
                     else
                     {
-                        k = Convert.ToDouble(poreskaStopa.Vrednost);
+                        stopaUAplikaciji = Convert.ToDouble(poreskaStopa.Vrednost);
                     }
                    
-                    if (!Convert.ToDouble(poreskeStopeIzKase[Convert.ToInt32(poreskaStopa.RedBr)].ToString()).Equals(k))
+                    if (!Convert.ToDouble(poreskeStopeIzKase[Convert.ToInt32(poreskaStopa.RedBr)].ToString()).Equals(stopaUAplikaciji))
                     {
                         MessageBox.Show("Poreske stope u kasi i poreske stope koriscene u aplikaciji nisu iste! Upisite poreske stope iz aplikacije u kasu ili procitajte poreske stope iz kase u aplikaciju.");
                         return false;

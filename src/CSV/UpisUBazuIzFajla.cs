@@ -5,7 +5,7 @@ using SuperCashTools2._0.Objekti;
 namespace SuperCashTools2._0.CSV
 {
     /// <summary>
-    /// Upisuje artikle pročitane iz CSV fajla (GlavnaForma.openCSVArtikliAdvanced2) u tabelu Artikli.
+    /// Upisuje artikle pročitane iz CSV fajla (GlavnaForma.openCSVArtikli) u tabelu Artikli.
     /// Postojeći artikli se brišu, kao pri čitanju artikala iz kase.
     /// </summary>
     public class UpisUBazuIzFajla

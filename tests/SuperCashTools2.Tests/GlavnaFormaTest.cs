@@ -163,7 +163,7 @@ namespace SuperCashTools2.Tests
 
             forma.writeDataSetToCSV(forma.podaciDataSet, "Artikli", fajl);
             forma.artikliTableAdapter.DeleteAll();
-            new UpisUBazuIzFajla(forma.openCSVArtikliAdvanced2(fajl), forma).run();
+            new UpisUBazuIzFajla(forma.openCSVArtikli(fajl), forma).run();
 
             podaciDataSet.ArtikliDataTable uBazi = forma.artikliTableAdapter.GetData();
             Assert.Equal(2, uBazi.Count);
@@ -223,7 +223,7 @@ namespace SuperCashTools2.Tests
             string fajl = Path.Combine(Pomoc.Folder, "los.csv");
             File.WriteAllText(fajl, "RedBr,BarKod,Naziv\r\n1,860,Hleb\r\n");
 
-            Exception greska = Assert.ThrowsAny<Exception>(() => forma.openCSVArtikliAdvanced2(fajl));
+            Exception greska = Assert.ThrowsAny<Exception>(() => forma.openCSVArtikli(fajl));
             Assert.Equal("Loš format fajla. Greska u liniji broj: 1", greska.Message);
             forma.Close();
         }
