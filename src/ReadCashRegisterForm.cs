@@ -198,7 +198,7 @@ namespace SuperCashTools2._0
             this.lblPocSifra.Size = new System.Drawing.Size(103, 13);
             this.lblPocSifra.TabIndex = 1;
             this.lblPocSifra.Text = "Početna šifra artikla:";
-            this.lblPocSifra.Click += new System.EventHandler(this.label3_Click);
+            this.lblPocSifra.Click += new System.EventHandler(this.lblPocSifra_Click);
             // 
             // lblKrajnjaSifra
             // 
@@ -579,15 +579,15 @@ namespace SuperCashTools2._0
            
             try
             {
-                bool tmp = false;
+                bool anySelected = false;
                 for (int i = 0; i < grpBoxAction.Controls.Count; i++)
                 {                  
                     if (grpBoxAction.Controls[i].GetType().ToString().IndexOf("CheckBox") != -1)
                     {
-                        tmp=(tmp || ((CheckBox)(grpBoxAction.Controls[i])).Checked);
+                        anySelected=(anySelected || ((CheckBox)(grpBoxAction.Controls[i])).Checked);
                     }
                 }
-                if (tmp == false)
+                if (anySelected == false)
                 {
                     MessageBox.Show("Ništa nije obilježeno.", "Čitanje", MessageBoxButtons.OK, MessageBoxIcon.Hand);
                 }
@@ -710,7 +710,7 @@ namespace SuperCashTools2._0
             }
         }
 
-        private void label3_Click(object sender, EventArgs e)
+        private void lblPocSifra_Click(object sender, EventArgs e)
         {
 
         }

@@ -28,7 +28,7 @@ namespace SuperCashTools2._0
         private System.Windows.Forms.Label label1;
         private System.Windows.Forms.GroupBox grpBoxAction;
         private System.Windows.Forms.Button btnClose;
-        private System.Windows.Forms.Button btnRead;
+        private System.Windows.Forms.Button btnWrite;
         private System.Windows.Forms.TextBox txtKrajnjaSifra;
         private System.Windows.Forms.TextBox txtPocSifra;
         private System.Windows.Forms.Label lblKrajnjaSifra;
@@ -69,7 +69,7 @@ namespace SuperCashTools2._0
             this.Close();
         }
 
-        private void btnRead_Click(object sender, System.EventArgs e)
+        private void btnWrite_Click(object sender, System.EventArgs e)
         {                        
             bool ok = false;
             if (GlavnaForma.changesMade() == true)
@@ -171,15 +171,15 @@ namespace SuperCashTools2._0
                             {
                                 ArrayList nizOdredjenihArtikala = new ArrayList();
                                 string text = this.txtSpecial.Text;
-                                string[] retT = text.Split(new char[] { ',' }, StringSplitOptions.RemoveEmptyEntries);
+                                string[] delovi = text.Split(new char[] { ',' }, StringSplitOptions.RemoveEmptyEntries);
 
-                                foreach (string item in retT)
+                                foreach (string item in delovi)
                                 {
                                     if (item.Contains("-"))
                                     {
-                                        string[] retPocKraj = item.Split(new char[] { '-' }, 2);
-                                        int poc = Convert.ToInt32(retPocKraj[0]);
-                                        int kraj = Convert.ToInt32(retPocKraj[1]);
+                                        string[] pocKraj = item.Split(new char[] { '-' }, 2);
+                                        int poc = Convert.ToInt32(pocKraj[0]);
+                                        int kraj = Convert.ToInt32(pocKraj[1]);
 
                                         for (int i = poc; i <= kraj; i++)
                                         {
@@ -191,14 +191,14 @@ namespace SuperCashTools2._0
                                         nizOdredjenihArtikala.Add(item);
                                     }
                                 }
-                                int[] ret = new int[nizOdredjenihArtikala.Count];
+                                int[] sifre = new int[nizOdredjenihArtikala.Count];
 
-                                for (int i = 0; i < ret.Length; i++)
+                                for (int i = 0; i < sifre.Length; i++)
                                 {
-                                    ret[i] = Convert.ToInt32((string)nizOdredjenihArtikala[i]);
+                                    sifre[i] = Convert.ToInt32((string)nizOdredjenihArtikala[i]);
                                 }
 
-                                foreach (int i in ret)
+                                foreach (int i in sifre)
                                 {
                                     if (form.artikliSaLosomPoreskomStopom.Contains(i.ToString()))
                                     {
@@ -211,7 +211,7 @@ namespace SuperCashTools2._0
                                     return;
 
 
-                                serialCommunicatorT.selectedArt = ret;
+                                serialCommunicatorT.selectedArt = sifre;
                                 serialCommunicatorT.startSendArtSpecial();
 
                             }
@@ -309,7 +309,7 @@ namespace SuperCashTools2._0
             }
         }
 
-        private void checkBox1_CheckedChanged(object sender, EventArgs e)
+        private void chkPoreskeStope_CheckedChanged(object sender, EventArgs e)
         {
 
         }
@@ -439,7 +439,7 @@ namespace SuperCashTools2._0
                 for (int i = 0; i < brojPoreskihGrupa; i++)
                 {
                     int vrijednost = retVal[startIndex] + retVal[startIndex + 1] * 256;
-                    double vrijednostD = vrijednost/(double)100;
+                    double vrijednostD = vrijednost / 100.0;
                     hashPoreskeStope.Add((i + 1), vrijednostD);
 
                     startIndex = startIndex + 2;
@@ -452,7 +452,7 @@ namespace SuperCashTools2._0
                     double stopaProvjera = 0.0;
                     if (row.Vrednost.Equals("**.**"))
                     {
-                        stopaProvjera = (double)655.35;
+                        stopaProvjera = 655.35;
                     }
                     else
                     {
@@ -498,7 +498,7 @@ namespace SuperCashTools2._0
             this.panel1 = new System.Windows.Forms.Panel();
             this.panel2 = new System.Windows.Forms.Panel();
             this.btnClose = new System.Windows.Forms.Button();
-            this.btnRead = new System.Windows.Forms.Button();
+            this.btnWrite = new System.Windows.Forms.Button();
             this.grpPort = new System.Windows.Forms.GroupBox();
             this.label2 = new System.Windows.Forms.Label();
             this.label1 = new System.Windows.Forms.Label();
@@ -546,7 +546,7 @@ namespace SuperCashTools2._0
             // panel2
             // 
             this.panel2.Controls.Add(this.btnClose);
-            this.panel2.Controls.Add(this.btnRead);
+            this.panel2.Controls.Add(this.btnWrite);
             this.panel2.Dock = System.Windows.Forms.DockStyle.Right;
             this.panel2.Location = new System.Drawing.Point(256, 0);
             this.panel2.Name = "panel2";
@@ -565,16 +565,16 @@ namespace SuperCashTools2._0
             this.btnClose.UseVisualStyleBackColor = true;
             this.btnClose.Click += new System.EventHandler(this.btnClose_Click);
             // 
-            // btnRead
+            // btnWrite
             // 
-            this.btnRead.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
-            this.btnRead.Location = new System.Drawing.Point(3, 17);
-            this.btnRead.Name = "btnRead";
-            this.btnRead.Size = new System.Drawing.Size(75, 23);
-            this.btnRead.TabIndex = 10;
-            this.btnRead.Text = "Upiši";
-            this.btnRead.UseVisualStyleBackColor = true;
-            this.btnRead.Click += new System.EventHandler(this.btnRead_Click);
+            this.btnWrite.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.btnWrite.Location = new System.Drawing.Point(3, 17);
+            this.btnWrite.Name = "btnWrite";
+            this.btnWrite.Size = new System.Drawing.Size(75, 23);
+            this.btnWrite.TabIndex = 10;
+            this.btnWrite.Text = "Upiši";
+            this.btnWrite.UseVisualStyleBackColor = true;
+            this.btnWrite.Click += new System.EventHandler(this.btnWrite_Click);
             // 
             // grpPort
             // 
@@ -717,7 +717,7 @@ namespace SuperCashTools2._0
             this.chkPoreskeStope.TabIndex = 8;
             this.chkPoreskeStope.Text = "Upis poreskih stopa";
             this.chkPoreskeStope.UseVisualStyleBackColor = true;
-            this.chkPoreskeStope.CheckedChanged += new System.EventHandler(this.checkBox1_CheckedChanged);
+            this.chkPoreskeStope.CheckedChanged += new System.EventHandler(this.chkPoreskeStope_CheckedChanged);
             // 
             // chkReklame
             // 
@@ -885,7 +885,7 @@ namespace SuperCashTools2._0
             // 
             // WriteCashRegisterForm
             // 
-            this.AcceptButton = this.btnRead;
+            this.AcceptButton = this.btnWrite;
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.CancelButton = this.btnClose;

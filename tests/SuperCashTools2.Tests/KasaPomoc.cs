@@ -103,7 +103,7 @@ namespace SuperCashTools2.Tests
             dijalog.Show();
             izbor(dijalog);
             Status(forma).Text = "";
-            List<string> poruke = Pomoc.Odgovori(delegate { Pomoc.Polje<Button>(dijalog, "btnRead").PerformClick(); });
+            List<string> poruke = Pomoc.Odgovori(delegate { dijalog.AcceptButton.PerformClick(); });
             if (!dijalog.IsDisposed) dijalog.Close();
             return poruke;
         }
