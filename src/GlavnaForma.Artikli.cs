@@ -171,9 +171,8 @@ namespace SuperCashTools2._0
                 }
                 else
                 {
-                    ArrayList temp;
-                    temp = openCSVArtikli(file);                    
-                    UpisUBazuIzFajla dataInserter = new UpisUBazuIzFajla(temp, this);
+                    ArrayList artikli = openCSVArtikli(file);
+                    UpisUBazuIzFajla dataInserter = new UpisUBazuIzFajla(artikli, this);
                     enableDisableGlavnaForma(false);
                     Thread dataInserterThread = new Thread(new ThreadStart(dataInserter.run));
                     dataInserterThread.Start();
